@@ -12,7 +12,7 @@ namespace CyreNia
     /// twice. The connection point is fetched lazily on the first add and released when the last
     /// helper is removed.
     /// </summary>
-    internal sealed class _CyreNiaEvents_EventProvider : CyreNia._CyreNiaEvents_Event, System.IDisposable {
+    internal sealed partial class _CyreNiaEvents_EventProvider : CyreNia._CyreNiaEvents_Event, System.IDisposable {
         /// <summary>
         /// Set once in the constructor and kept for the object's life, so Init can look the
         /// connection point up again after a full release.
