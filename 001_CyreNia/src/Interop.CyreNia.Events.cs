@@ -1,5 +1,7 @@
 #pragma warning disable 1591, 465
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 namespace CyreNia
 {
     using System.Runtime.CompilerServices;
