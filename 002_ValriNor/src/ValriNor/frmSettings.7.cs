@@ -721,5 +721,58 @@ namespace ValriNor
 				rSettings.Lights[cboLightList.SelectedIndex].Direction = 3;
 			}
 		}
+
+		private void optLIGHTUp_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if ((cboLightList.SelectedIndex > -1) && (optLIGHTUp.Checked == true))
+			{
+				rSettings.Lights[cboLightList.SelectedIndex].Direction = 2;
+			}
+		}
+
+		private void optLIGHTRight_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if ((cboLightList.SelectedIndex > -1) && (optLIGHTRight.Checked == true))
+			{
+				rSettings.Lights[cboLightList.SelectedIndex].Direction = 4;
+			}
+		}
+
+		private void opLIGHTFront_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if ((cboLightList.SelectedIndex > -1) && (optLIGHTFront.Checked == true))
+			{
+				rSettings.Lights[cboLightList.SelectedIndex].Direction = 5;
+			}
+		}
+
+		private void optLIGHTBack_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if ((cboLightList.SelectedIndex > -1) && (optLIGHTBack.Checked == true))
+			{
+				rSettings.Lights[cboLightList.SelectedIndex].Direction = 6;
+			}
+		}
+
+		private void opRect_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if ((cboLightList.SelectedIndex > -1) && (opRect.Checked == true))
+			{
+				rSettings.Lights[cboLightList.SelectedIndex].type = 2;
+			}
+		}
+
+		private void optOmni_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if ((cboLightList.SelectedIndex > -1) && (optOmni.Checked == true))
+			{
+				rSettings.Lights[cboLightList.SelectedIndex].type = 0;
+			}
+		}
+
+		private void spCMDarkMultiplier_EditValueChanged(object sender, System.EventArgs e)
+		{
+
+		}
 	}
 }
