@@ -318,6 +318,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
+	[DllImport("vray.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "newDefaultPluginManager", SetLastError = true)]
 	internal static extern unsafe PluginManager* newDefaultPluginManager();
 
 	[SuppressUnmanagedCodeSecurity]
@@ -327,6 +328,7 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("vray.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "deleteDefaultPluginManager", SetLastError = true)]
 	internal static extern unsafe void deleteDefaultPluginManager(PluginManager* pluginManager);
 
 	[SuppressUnmanagedCodeSecurity]

@@ -135,5 +135,40 @@ namespace Tests.ValriNorModule1
 			Assert.Equal("", Export(Answer("No")));
 			Assert.False(File.Exists(Path.Combine(dir, "vfb.ppm")));
 		}
+
+		[Fact]
+		public void YesOpensDialogWithOneLightPerHostLightAndCancelRendersNothing()
+		{
+			int lights = 0;
+			string printed = Export(Answer("Yes"), Settings((s, find) => { lights = s.get().Lights.Count; Click(find, "btnCancel"); }));
+			Assert.Equal(2, lights);
+			Assert.Equal("", printed);
+			Assert.False(File.Exists(Path.Combine(dir, "vfb.ppm")));
+		}
+
+		[Fact]
+		public void RenderWritesImageOfChosenSizeAndColourAndReportsEveryObject()
+		{
+			string printed = Export(Answer("Yes"), Settings((s, find) => { SetOutput(find, 40, 30, System.Drawing.Color.FromArgb(10, 200, 30)); Click(find, "btnRender"); }));
+			byte[] ppm = File.ReadAllBytes(Path.Combine(dir, "vfb.ppm"));
+			string header = "P6\n40 30\n255\n";
+			Assert.Equal(header, System.Text.Encoding.ASCII.GetString(ppm, 0, header.Length));
+			Assert.Equal(header.Length + 40 * 30 * 3, ppm.Length);
+			Assert.Equal(new byte[] { 10, 200, 30 }, ppm.Skip(ppm.Length - 3));
+			Assert.Contains("Hall(Node) Desk(Node) Lamp A(LightRectangle) Lamp B(LightRectangle)", printed);
+		}
+
+		[Fact]
+		public void SecondExportOpensWithSettingsOfFirst()
+		{
+			Export(Answer("Yes"), Settings((s, find) => { SetOutput(find, 64, 48, System.Drawing.Color.Navy); Click(find, "btnRender"); }));
+			var seen = (0m, 0m, 0);
+			Export(Answer("Yes"), Settings((s, find) =>
+			{
+				seen = (((SpinEdit)find("spnOsImageSize1")).Value, ((SpinEdit)find("spnOsImageSize2")).Value, ((ColorEdit)find("clrESBackColor")).Color.ToArgb());
+				Click(find, "btnCancel");
+			}));
+			Assert.Equal((64m, 48m, System.Drawing.Color.Navy.ToArgb()), seen);
+		}
 	}
 }
