@@ -61,7 +61,7 @@ namespace EvveTor
             SavePresetPath();
 
             FileStream _FileStream =
-            new FileStream(GetPresetPath() + "\\VRaySettings.preset", FileMode.Create);
+            new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.Create);
 
             string _Setting = "";
             _Setting = settings;
@@ -76,7 +76,7 @@ namespace EvveTor
             SavePresetPath();
 
             Stream _FileStream =
-            new FileStream(GetPresetPath() + "\\VRaySettings.preset", FileMode.OpenOrCreate);
+            new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.OpenOrCreate);
 
             IFormatter _Fm = new BinaryFormatter();
 
@@ -224,7 +224,6 @@ namespace EvveTor
                         pr.GS_Lighting_ShowGIOnly = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Lighting_ShowGIOnly").InnerText);
 
                         pr.GS_Materials_FilterMaps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMaps").InnerText);
-                        pr.GS_Materials_FilterMaps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMapsForGUI").InnerText);
                         pr.GS_Materials_Maps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_Maps").InnerText);
                         pr.GS_Materials_MaxDepth = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_MaxDepth").InnerText);
                         pr.GS_Materials_MaxDepthValue = Convert.ToInt32(xToRead.SelectSingleNode("GS_Materials_MaxDepthValue").InnerText);
@@ -276,7 +275,7 @@ namespace EvveTor
                         pr.IM_InterpFrames = Convert.ToInt32(xToRead.SelectSingleNode("IM_InterpFrames").InnerText);
                         pr.IM_InterpolationMode = Convert.ToInt32(xToRead.SelectSingleNode("IM_InterpolationMode").InnerText);
                         pr.IM_InterpSamples = Convert.ToInt32(xToRead.SelectSingleNode("IM_InterpSamples").InnerText);
-                        pr.IM_Mode = Convert.ToInt32(xToRead.SelectSingleNode("IM_LookupMode").InnerText);
+                        pr.IM_LookupMode = Convert.ToInt32(xToRead.SelectSingleNode("IM_LookupMode").InnerText);
                         pr.IM_MinRate = Convert.ToInt32(xToRead.SelectSingleNode("IM_MinRate").InnerText);
                         pr.IM_MaxRate = Convert.ToInt32(xToRead.SelectSingleNode("IM_MaxRate").InnerText);
                         pr.IM_Multipass = Convert.ToBoolean(xToRead.SelectSingleNode("IM_Multipass").InnerText);
@@ -411,7 +410,7 @@ namespace EvveTor
         {
             Preset pr = new Preset();
 
-            pr.PresetName = GetPresetPath() + "\\VRaySettings.preset";
+            pr.PresetName = Path.Combine(GetPresetPath(), "VRaySettings.preset");
             try
             {
                 XmlDocument xmlDoc = new XmlDocument(); //* create an xml document object.
@@ -485,7 +484,6 @@ namespace EvveTor
                     pr.GS_Lighting_ShowGIOnly = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Lighting_ShowGIOnly").InnerText);
 
                     pr.GS_Materials_FilterMaps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMaps").InnerText);
-                    pr.GS_Materials_FilterMaps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMapsForGUI").InnerText);
                     pr.GS_Materials_Maps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_Maps").InnerText);
                     pr.GS_Materials_MaxDepth = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_MaxDepth").InnerText);
                     pr.GS_Materials_MaxDepthValue = Convert.ToInt32(xToRead.SelectSingleNode("GS_Materials_MaxDepthValue").InnerText);
@@ -537,7 +535,7 @@ namespace EvveTor
                     pr.IM_InterpFrames = Convert.ToInt32(xToRead.SelectSingleNode("IM_InterpFrames").InnerText);
                     pr.IM_InterpolationMode = Convert.ToInt32(xToRead.SelectSingleNode("IM_InterpolationMode").InnerText);
                     pr.IM_InterpSamples = Convert.ToInt32(xToRead.SelectSingleNode("IM_InterpSamples").InnerText);
-                    pr.IM_Mode = Convert.ToInt32(xToRead.SelectSingleNode("IM_LookupMode").InnerText);
+                    pr.IM_LookupMode = Convert.ToInt32(xToRead.SelectSingleNode("IM_LookupMode").InnerText);
                     pr.IM_MinRate = Convert.ToInt32(xToRead.SelectSingleNode("IM_MinRate").InnerText);
                     pr.IM_MaxRate = Convert.ToInt32(xToRead.SelectSingleNode("IM_MaxRate").InnerText);
                     pr.IM_Multipass = Convert.ToBoolean(xToRead.SelectSingleNode("IM_Multipass").InnerText);
@@ -698,11 +696,11 @@ namespace EvveTor
         {
             Preset pr = new Preset();
 
-            if (System.IO.File.Exists(GetPresetPath() + "\\VRaySettings.preset"))
+            if (System.IO.File.Exists(Path.Combine(GetPresetPath(), "VRaySettings.preset")))
             {
 
                 Stream _FileStream =
-                new FileStream(GetPresetPath() + "\\VRaySettings.preset", FileMode.Open);
+                new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.Open);
 
                 IFormatter _Fm = new BinaryFormatter();
 
@@ -715,7 +713,7 @@ namespace EvveTor
                 pr = LoadDefaultSettings();
             }
 
-            pr.PresetName = GetPresetPath() + "\\VRaySettings.preset";
+            pr.PresetName = Path.Combine(GetPresetPath(), "VRaySettings.preset");
 
 
             return pr;
