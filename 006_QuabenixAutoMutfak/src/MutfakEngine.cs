@@ -581,7 +581,7 @@ namespace Quabenix.AutoMutfak
             {
                 if (MaxBoy1 > MaxBoy2 && MaxBoy2 <= 2600)
                     ekleneceklistenumarasi = 0;
-                if (MaxBoy2 < MaxBoy1 && MaxBoy1 <= 2600)
+                if (MaxBoy2 > MaxBoy1 && MaxBoy1 <= 2600)
                     ekleneceklistenumarasi = 1;
             }
             else
@@ -987,20 +987,12 @@ namespace Quabenix.AutoMutfak
                 {
                     if (EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.Ocak; }) != null && EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup; }) != null)
                     {
-                        EklenecekNesneler[i].Remove(EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                        EklenecekNesneler[i].Remove(EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                        if (i == 0)
+                        // Each pair is taken off this wall and put on the other one.
+                        for (int k = 0; k < 2; k++)
                         {
-
-                            EklenecekNesneler[i + 1].Insert(EklenecekNesneler[i + 1].Count - 1, EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                            EklenecekNesneler[i + 1].Insert(EklenecekNesneler[i + 1].Count - 1, EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                            EklenecekNesneler[i + 1].Insert(EklenecekNesneler[i + 1].Count - 1, EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                        }
-                        else
-                        {
-                            EklenecekNesneler[i - 1].Insert(EklenecekNesneler[i - 1].Count - 1, EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                            EklenecekNesneler[i - 1].Insert(EklenecekNesneler[i - 1].Count - 1, EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
-                            EklenecekNesneler[i - 1].Insert(EklenecekNesneler[i - 1].Count - 1, EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; }));
+                            NesneGrup tasinan = EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; });
+                            EklenecekNesneler[i].Remove(tasinan);
+                            EklenecekNesneler[1 - i].Insert(EklenecekNesneler[1 - i].Count - 1, tasinan);
                         }
                     }
                 }
