@@ -139,6 +139,7 @@ namespace ValriNor
 
             // Image Sampler
             chkIMCheckSampleVisibility.Checked = preset.IM_CheckSampleVisibility;
+            cboCurrentPreset.SelectedIndex = preset.IM_CurrentPreset;
             Decimal d27 = Convert.ToDecimal(preset.IM_ColorThreshold);
             spIMColorThresh.Value = d27;
             chkIMDEOn.Checked = preset.IM_DetailEnhancement;
@@ -477,7 +478,7 @@ namespace ValriNor
             rSettings.LC_SampleSize = (float)spLCSampleSize.Value;
             rSettings.LC_ShowCalcPhase = chkLCShowCalcPhase.Checked;
             rSettings.LC_StoreDirectLight = chkLCShowDirectLight.Checked;
-            rSettings.LC_SubDivs = Convert.ToInt16(spLCSubDivs.Value);
+            rSettings.LC_SubDivs = Convert.ToInt32(spLCSubDivs.Value);
             rSettings.LC_UseForGlossyRays = chkLCUseLightCacheForGlossyRays.Checked;
             rSettings.LC_WorldScale = chkLCWorldScale.Checked;
             rSettings.LC_NumPasses = Convert.ToInt16(spLCNumberOfPasses.Value);

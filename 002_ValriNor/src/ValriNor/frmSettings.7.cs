@@ -97,6 +97,7 @@ namespace ValriNor
 			cboGIPrimaryEngine.SelectedIndex = Pst.GI_PrimaryEngine;
 			cboGISecondaryEngine.SelectedIndex = Pst.GI_SecondaryEngine;
 
+			cboCurrentPreset.SelectedIndex = Pst.IM_CurrentPreset;
 			System.Decimal imrmn = System.Convert.ToDecimal(Pst.IM_MinRate);
 			spIMMinRate.Value = imrmn;
 			System.Decimal imrmx = System.Convert.ToDecimal(Pst.IM_MaxRate);
@@ -287,9 +288,8 @@ namespace ValriNor
 			Pst.GI_PrimaryEngine = cboGIPrimaryEngine.SelectedIndex;
 			Pst.GI_SecondaryEngine = cboGISecondaryEngine.SelectedIndex;
 
-			// The quality level is stored by its combo position. The load handler never sets
-			// cboCurrentPreset, so after a load the irradiance spinners keep the enabled state the
-			// last level choice gave them.
+			// The quality level is stored by its combo position. Loading selects it again before it
+			// fills the irradiance spinners, so they keep the stored values.
 			Pst.IM_CurrentPreset = cboCurrentPreset.SelectedIndex;
             System.Decimal imrmn = spIMMinRate.Value;
             Pst.IM_MinRate = System.Convert.ToInt32(imrmn);
