@@ -19,7 +19,7 @@ namespace Tests.CyreNia
 		static readonly Guid IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
 		public readonly Dictionary<int, _CyreNiaEvents> Sinks = new Dictionary<int, _CyreNiaEvents>();
 		public int Refs, Finds, next;
-		readonly List<Delegate> keep = new List<Delegate>();
+		static readonly List<Delegate> keep = new List<Delegate>(); // the wrappers may release after a test ends
 
 		IntPtr Fn(Delegate d) { keep.Add(d); return Marshal.GetFunctionPointerForDelegate(d); }
 
