@@ -987,12 +987,14 @@ namespace Quabenix.AutoMutfak
                 {
                     if (EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.Ocak; }) != null && EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup; }) != null)
                     {
-                        // Each pair is taken off this wall and put on the other one.
+                        // Each pair is taken off this wall and put on the other one, while the wall
+                        // has one.
                         for (int k = 0; k < 2; k++)
                         {
                             NesneGrup tasinan = EklenecekNesneler[i].Find(delegate(NesneGrup r) { return r.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup; });
                             EklenecekNesneler[i].Remove(tasinan);
-                            EklenecekNesneler[1 - i].Insert(EklenecekNesneler[1 - i].Count - 1, tasinan);
+                            if (tasinan != null)
+                                EklenecekNesneler[1 - i].Insert(EklenecekNesneler[1 - i].Count - 1, tasinan);
                         }
                     }
                 }
@@ -1029,8 +1031,8 @@ namespace Quabenix.AutoMutfak
 
             // Applies to straight kitchens only, when at least one of suOlcu and gazOlcu is set
             // and either value is under 1001 (a zero value counts). The sink cabinet group and
-            // then the oven cabinet group are moved to the front, so with both set the oven
-            // cabinet ends up first. In this branch the tall cabinet leaves the layout instead of
+            // then the oven cabinet group (when UseAnkastre) are moved to the front, so with both
+            // set the oven cabinet ends up first. In this branch the tall cabinet leaves the layout instead of
             // being put first.
             if ((suOlcu < 1001 || gazOlcu < 1001) && (suOlcu != 0 || gazOlcu != 0) && MUTFAKTYPE.DuzMutfak == mutfakType)
             {
@@ -1040,7 +1042,7 @@ namespace Quabenix.AutoMutfak
                     EklenecekNesneler[0].Remove(evye);
                     EklenecekNesneler[0].Insert(0, evye);
                 }
-                if (gazOlcu != 0)
+                if (gazOlcu != 0 && UseAnkastre)
                 {
                     NesneGrup ocak = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
                     EklenecekNesneler[0].Remove(ocak);
@@ -1223,14 +1225,14 @@ namespace Quabenix.AutoMutfak
                         // Inserts before the first group whose start offset top is above suOlcu
                         // minus 600, so the sink cabinet starts at most 600 before the water
                         // point. Example: suOlcu 1500 with 600-wide groups. Top 0 and 600 fail,
-                        // top 1200 passes (1500 < 1800), so the block goes to index 2.
-                        if (suOlcu < top + 600)
+                        // top 1200 passes (1500 < 1800), so the block goes to index 2. If none
+                        // passes, the block goes before the wall's last group, as on an L kitchen.
+                        // A missing dishwasher is left out of the block.
+                        if (suOlcu < top + 600 || ind == EklenecekNesneler[suListe].Count - 1)
                         {
                             // The break right after the inserts is required. A List<T> enumerator
                             // throws on its next MoveNext once the list has changed.
-                            EklenecekNesneler[suListe].Insert(ind, evye);
-                            EklenecekNesneler[suListe].Insert(ind + 1, evym);
-                            EklenecekNesneler[suListe].Insert(ind + 2, bulasik);
+                            EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
                             break;
                         }
                         top = top + r.Genislik;
@@ -1254,7 +1256,7 @@ namespace Quabenix.AutoMutfak
                         FindRemoveGet(NESNEGRUPTYPE.Evye, out evym);
                         FindRemoveGet(NESNEGRUPTYPE.BulasikGrup, out bulasik);
 
-                        if (evym != null && evye != null && bulasik != null)
+                        if (evym != null && evye != null)
                         {
                             break;
                         }
@@ -1270,16 +1272,12 @@ namespace Quabenix.AutoMutfak
                             // wall's last group at the end.
                             if (suOlcu < top + 600)
                             {
-                                EklenecekNesneler[suListe].Insert(ind, evye);
-                                EklenecekNesneler[suListe].Insert(ind + 1, evym);
-                                EklenecekNesneler[suListe].Insert(ind + 2, bulasik);
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
                                 break;
                             }
                             if (ind == EklenecekNesneler[suListe].Count - 1)
                             {
-                                EklenecekNesneler[suListe].Insert(ind, evye);
-                                EklenecekNesneler[suListe].Insert(ind + 1, evym);
-                                EklenecekNesneler[suListe].Insert(ind + 2, bulasik);
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
                                 break;
                             }
                             top = top + r.Genislik;
@@ -1289,16 +1287,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (suOlcu < top + 1500)
                             {
-                                EklenecekNesneler[suListe].Insert(ind, evye);
-                                EklenecekNesneler[suListe].Insert(ind + 1, evym);
-                                EklenecekNesneler[suListe].Insert(ind + 2, bulasik);
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
                                 break;
                             }
                             if (ind == EklenecekNesneler[suListe].Count - 1)
                             {
-                                EklenecekNesneler[suListe].Insert(ind, evye);
-                                EklenecekNesneler[suListe].Insert(ind + 1, evym);
-                                EklenecekNesneler[suListe].Insert(ind + 2, bulasik);
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
                                 break;
                             }
                             top = top + r.Genislik;
@@ -1343,12 +1337,10 @@ namespace Quabenix.AutoMutfak
                     foreach (NesneGrup r in EklenecekNesneler[gazList])
                     {
                         // Uses the same placement rule as the sink: the oven cabinet starts at
-                        // most 600 before gazOlcu.
-                        if (gazOlcu < top2 + 600)
+                        // most 600 before gazOlcu, else before the wall's last group.
+                        if (gazOlcu < top2 + 600 || ind2 == EklenecekNesneler[gazList].Count - 1)
                         {
-                            EklenecekNesneler[gazList].Insert(ind2, firn);
-                            EklenecekNesneler[gazList].Insert(ind2 + 1, gazSinki);
-                            EklenecekNesneler[gazList].Insert(ind2 + 2, ocak);
+                            EklenecekNesneler[gazList].InsertRange(ind2, new[] { firn, gazSinki, ocak }.Where(g => g != null));
                             break;
                         }
                         top2 = top2 + r.Genislik;
@@ -1392,16 +1384,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (gazOlcu < top2 + 600)
                             {
-                                EklenecekNesneler[gazList].Insert(ind2, final2);
-                                EklenecekNesneler[gazList].Insert(ind2 + 1, ocak);
-                                EklenecekNesneler[gazList].Insert(ind2 + 2, firn);
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
                                 break;
                             }
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
-                                EklenecekNesneler[gazList].Insert(ind2, final2);
-                                EklenecekNesneler[gazList].Insert(ind2 + 1, ocak);
-                                EklenecekNesneler[gazList].Insert(ind2 + 2, firn);
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
                                 EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak.Genislik).FirstOrDefault());
                                 break;
                             }
@@ -1412,16 +1400,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (gazOlcu < top2 + 1500)
                             {
-                                EklenecekNesneler[gazList].Insert(ind2, final2);
-                                EklenecekNesneler[gazList].Insert(ind2 + 1, ocak);
-                                EklenecekNesneler[gazList].Insert(ind2 + 2, firn);
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
                                 break;
                             }
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
-                                EklenecekNesneler[gazList].Insert(ind2, final2);
-                                EklenecekNesneler[gazList].Insert(ind2 + 1, ocak);
-                                EklenecekNesneler[gazList].Insert(ind2 + 2, firn);
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
                                 EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak.Genislik).FirstOrDefault());
                                 break;
                             }

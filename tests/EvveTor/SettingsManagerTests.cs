@@ -49,6 +49,8 @@ namespace Tests.EvveTor
 		static int Answer(string path, Action act)
 		{
 			int messages = 0;
+			// Mono's file dialog starts on the desktop folder, which a fresh account may lack.
+			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 			var timer = new Timer { Interval = 200 };
 			timer.Tick += (s, e) =>
 			{

@@ -32,9 +32,9 @@ namespace Tests.QuabenixAutoMutfak
             Assert.Equal(4, scene.Skip(scene.Count - 4).Where(n => n.StartsWith("AK")).Distinct().Count());
         }
 
-        static MutfakEngine Laid(MUTFAKTYPE type, int boy1, int boy2, int boy3, int suOlcu = 0, int gazOlcu = 0, bool buzdolap = true)
+        static MutfakEngine Laid(MUTFAKTYPE type, int boy1, int boy2, int boy3, int suOlcu = 0, int gazOlcu = 0, bool buzdolap = true, bool ankastre = true, bool bulasik = true, int suListe = 0, int gazList = 0)
         {
-            MutfakEngine engine = new MutfakEngine("Ornek") { MutfakType = type, MaxBoy1 = boy1, MaxBoy2 = boy2, MaxBoy3 = boy3, UstDolapYukseklik = 720, UseBuzdolap = buzdolap, UseAnkastre = true, UseBulasikMakinesi = true, SuOlcu = suOlcu, GazOlcu = gazOlcu };
+            MutfakEngine engine = new MutfakEngine("Ornek") { MutfakType = type, MaxBoy1 = boy1, MaxBoy2 = boy2, MaxBoy3 = boy3, UstDolapYukseklik = 720, UseBuzdolap = buzdolap, UseAnkastre = ankastre, UseBulasikMakinesi = bulasik, SuOlcu = suOlcu, GazOlcu = gazOlcu, SuListe = suListe, GazList = gazList };
             Assert.Empty(MutfakData.AnsweringMessages(() => Assert.True(engine.PrepareScene())));
             return engine;
         }
@@ -129,6 +129,23 @@ namespace Tests.QuabenixAutoMutfak
             int at = wall.FindIndex(g => g.NesneGrupType == first);
             Assert.Equal(new[] { first, second, third }, wall.Skip(at).Take(3).Select(g => g.NesneGrupType).ToArray());
             Assert.InRange(wall.Take(at).Sum(g => g.Genislik), suOlcu + gazOlcu - 599, suOlcu + gazOlcu);
+        }
+
+        // Without a dishwasher or oven, and with the water or gas point past the wall's last place,
+        // the sink and oven blocks are laid out whole, less the appliance that is off.
+        [Theory]
+        [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 1500, 0, 0, true, false)]
+        [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 1200, 1, 0, true, false)]
+        [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 0, 0, 1800, false, true)]
+        [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 0, 0, 2000, false, true)]
+        [InlineData(MUTFAKTYPE.DuzMutfak, 3000, 0, 0, 0, 2900, true, true)]
+        [InlineData(MUTFAKTYPE.DuzMutfak, 3000, 0, 2900, 0, 0, true, true)]
+        public void SinkAndOvenBlocksStayWholeWithoutAnApplianceAndNearTheWallsEnd(MUTFAKTYPE type, int boy1, int boy2, int suOlcu, int suListe, int gazOlcu, bool ankastre, bool bulasik)
+        {
+            List<NesneGrup> all = Laid(type, boy1, boy2, 0, suOlcu, gazOlcu, ankastre: ankastre, bulasik: bulasik, suListe: suListe).EklenecekNesneler.SelectMany(w => w).ToList();
+            Assert.DoesNotContain(null, all);
+            foreach (NESNEGRUPTYPE block in new[] { NESNEGRUPTYPE.EvyeDolapGrup, NESNEGRUPTYPE.Evye, NESNEGRUPTYPE.BulasikGrup, NESNEGRUPTYPE.FirinDolapGrup, NESNEGRUPTYPE.Ocak, NESNEGRUPTYPE.Firin })
+                Assert.Equal(block == NESNEGRUPTYPE.BulasikGrup ? (bulasik ? 1 : 0) : block == NESNEGRUPTYPE.EvyeDolapGrup || block == NESNEGRUPTYPE.Evye ? 1 : (ankastre ? 1 : 0), all.Count(g => g.NesneGrupType == block));
         }
 
         [Fact]

@@ -69,6 +69,8 @@ namespace Tests.ValriNor
 		// Answers the next file dialog as a user would: types the path and presses Save or Open.
 		static void AnswerFileDialog(string path)
 		{
+			// Mono's file dialog starts on the desktop folder, which a fresh account may lack.
+			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 			var timer = new Timer { Interval = 100 };
 			timer.Tick += (s, e) =>
 			{
