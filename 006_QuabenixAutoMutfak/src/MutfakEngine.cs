@@ -1032,8 +1032,8 @@ namespace Quabenix.AutoMutfak
             // Applies to straight kitchens only, when at least one of suOlcu and gazOlcu is set
             // and either value is under 1001 (a zero value counts). The sink cabinet group and
             // then the oven cabinet group (when UseAnkastre) are moved to the front, so with both
-            // set the oven cabinet ends up first. In this branch the tall cabinet leaves the layout instead of
-            // being put first.
+            // set the oven cabinet ends up first. In this branch the tall cabinet leaves the
+            // layout instead of being put first.
             if ((suOlcu < 1001 || gazOlcu < 1001) && (suOlcu != 0 || gazOlcu != 0) && MUTFAKTYPE.DuzMutfak == mutfakType)
             {
                 if (suOlcu != 0)
@@ -1390,7 +1390,7 @@ namespace Quabenix.AutoMutfak
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
                                 EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
-                                EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak.Genislik).FirstOrDefault());
+                                EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
                                 break;
                             }
                             top2 = top2 + r.Genislik;
@@ -1406,7 +1406,7 @@ namespace Quabenix.AutoMutfak
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
                                 EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
-                                EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak.Genislik).FirstOrDefault());
+                                EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
                                 break;
                             }
                             top2 = top2 + r.Genislik;

@@ -137,6 +137,7 @@ namespace Tests.QuabenixAutoMutfak
         [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 1500, 0, 0, true, false)]
         [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 1200, 1, 0, true, false)]
         [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 0, 0, 1800, false, true)]
+        [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 0, 0, 3500, false, true)]
         [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 0, 0, 2000, false, true)]
         [InlineData(MUTFAKTYPE.DuzMutfak, 3000, 0, 0, 0, 2900, true, true)]
         [InlineData(MUTFAKTYPE.DuzMutfak, 3000, 0, 2900, 0, 0, true, true)]
