@@ -32,9 +32,9 @@ namespace Tests.QuabenixAutoMutfak
             Assert.Equal(4, scene.Skip(scene.Count - 4).Where(n => n.StartsWith("AK")).Distinct().Count());
         }
 
-        static MutfakEngine Laid(MUTFAKTYPE type, int boy1, int boy2, int boy3, int suOlcu = 0, int gazOlcu = 0, bool buzdolap = true, bool ankastre = true, bool bulasik = true, int suListe = 0, int gazList = 0)
+        static MutfakEngine Laid(MUTFAKTYPE type, int boy1, int boy2, int boy3, int suOlcu = 0, int gazOlcu = 0, bool buzdolap = true, bool ankastre = true, bool bulasik = true, int suListe = 0)
         {
-            MutfakEngine engine = new MutfakEngine("Ornek") { MutfakType = type, MaxBoy1 = boy1, MaxBoy2 = boy2, MaxBoy3 = boy3, UstDolapYukseklik = 720, UseBuzdolap = buzdolap, UseAnkastre = ankastre, UseBulasikMakinesi = bulasik, SuOlcu = suOlcu, GazOlcu = gazOlcu, SuListe = suListe, GazList = gazList };
+            MutfakEngine engine = new MutfakEngine("Ornek") { MutfakType = type, MaxBoy1 = boy1, MaxBoy2 = boy2, MaxBoy3 = boy3, UstDolapYukseklik = 720, UseBuzdolap = buzdolap, UseAnkastre = ankastre, UseBulasikMakinesi = bulasik, SuOlcu = suOlcu, GazOlcu = gazOlcu, SuListe = suListe };
             Assert.Empty(MutfakData.AnsweringMessages(() => Assert.True(engine.PrepareScene())));
             return engine;
         }
