@@ -18,7 +18,7 @@ namespace EvveTor
         // Global switches
         public bool GS_Geo_Displacement = true, GS_Geo_ForceBackFaceCulling = true, GS_IndirectIllumination_DontRenderFinalImage;
         public bool GS_Lighting_DefaultLights = true, GS_Lighting_HiddenLights = true, GS_Lighting_Lights = true, GS_Lighting_Shadows = true, GS_Lighting_ShowGIOnly;
-        public bool GS_Materials_FilterMaps = true, GS_Materials_Maps = true, GS_Materials_MaxDepth, GS_Materials_ReflectionRefraction = true;
+        public bool GS_Materials_FilterMaps = true, GS_Materials_FilterMapsForGUI, GS_Materials_Maps = true, GS_Materials_MaxDepth, GS_Materials_ReflectionRefraction = true;
         public int GS_Materials_MaxDepthValue = 5, GS_Materials_MaxTrunspLevel = 50;
         public float GS_Materials_TrunspCutOff = 0.001f, GS_RayTracing_SecondaryRayBias = 0.001f;
 

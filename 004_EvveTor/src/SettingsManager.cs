@@ -105,9 +105,9 @@ namespace EvveTor
                 }
 
                 rk.SetValue("PresetPath", @"C:\Sellerix\Preset");
-                rk.Close();
-                rkCompany.Close();
             }
+            rk.Close();
+            rkCompany.Close();
         }
 
         public static bool IsStandart()
@@ -224,6 +224,7 @@ namespace EvveTor
                         pr.GS_Lighting_ShowGIOnly = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Lighting_ShowGIOnly").InnerText);
 
                         pr.GS_Materials_FilterMaps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMaps").InnerText);
+                        pr.GS_Materials_FilterMapsForGUI = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMapsForGUI").InnerText);
                         pr.GS_Materials_Maps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_Maps").InnerText);
                         pr.GS_Materials_MaxDepth = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_MaxDepth").InnerText);
                         pr.GS_Materials_MaxDepthValue = Convert.ToInt32(xToRead.SelectSingleNode("GS_Materials_MaxDepthValue").InnerText);
@@ -399,6 +400,7 @@ namespace EvveTor
                 }
                 catch (Exception ex)
                 {
+                    pr.CM_BrightMultiplier = -99.0f;
                     MessageBox.Show(ex.Message);
                 }
             }
@@ -484,6 +486,7 @@ namespace EvveTor
                     pr.GS_Lighting_ShowGIOnly = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Lighting_ShowGIOnly").InnerText);
 
                     pr.GS_Materials_FilterMaps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMaps").InnerText);
+                    pr.GS_Materials_FilterMapsForGUI = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_FilterMapsForGUI").InnerText);
                     pr.GS_Materials_Maps = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_Maps").InnerText);
                     pr.GS_Materials_MaxDepth = Convert.ToBoolean(xToRead.SelectSingleNode("GS_Materials_MaxDepth").InnerText);
                     pr.GS_Materials_MaxDepthValue = Convert.ToInt32(xToRead.SelectSingleNode("GS_Materials_MaxDepthValue").InnerText);
@@ -677,14 +680,15 @@ namespace EvveTor
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                Stream _FileStream =
-                new FileStream(dlg.FileName, FileMode.Open);
+                using (Stream _FileStream =
+                new FileStream(dlg.FileName, FileMode.Open))
+                {
+                    IFormatter _Fm = new BinaryFormatter { Binder = new PresetBinder() };
 
-                IFormatter _Fm = new BinaryFormatter();
+                    pr = (Preset)_Fm.Deserialize(_FileStream);
 
-                pr = (Preset)_Fm.Deserialize(_FileStream);
-
-                _FileStream.Close();
+                    _FileStream.Close();
+                }
             }
 
             pr.PresetName = dlg.FileName;
@@ -699,14 +703,15 @@ namespace EvveTor
             if (System.IO.File.Exists(Path.Combine(GetPresetPath(), "VRaySettings.preset")))
             {
 
-                Stream _FileStream =
-                new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.Open);
+                using (Stream _FileStream =
+                new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.Open))
+                {
+                    IFormatter _Fm = new BinaryFormatter { Binder = new PresetBinder() };
 
-                IFormatter _Fm = new BinaryFormatter();
+                    pr = (Preset)_Fm.Deserialize(_FileStream);
 
-                pr = (Preset)_Fm.Deserialize(_FileStream);
-
-                _FileStream.Close();
+                    _FileStream.Close();
+                }
             }
             else
             {
@@ -742,6 +747,17 @@ namespace EvveTor
             List<BBox> _BBox = new List<BBox>();
 
             return _BBox;
+        }
+
+        // A preset file holds one Preset and nothing else; any other type in it is refused.
+        sealed class PresetBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(Preset).FullName)
+                    return typeof(Preset);
+                throw new SerializationException("Not a preset: " + typeName);
+            }
         }
     }
 }

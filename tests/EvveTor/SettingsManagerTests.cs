@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using EvveTor;
 using Microsoft.Win32;
@@ -114,6 +116,14 @@ namespace Tests.EvveTor
 		}
 
 		[Fact]
+		public void BinaryPresetOfAnotherTypeIsRefused()
+		{
+			string file = Path.Combine(dir, "other.preset");
+			using (var stream = File.Create(file)) new BinaryFormatter().Serialize(stream, new Version(1, 2));
+			Answer(file, () => Assert.Throws<SerializationException>(() => SettingsManager.LoadSettingsBinary()));
+		}
+
+		[Fact]
 		public void CancelledDialogsWriteNothingAndLoadTheDefaults()
 		{
 			Answer(null, () => SettingsManager.SaveSettingsBinary(Filled()));
@@ -155,7 +165,7 @@ namespace Tests.EvveTor
 				new object[] { p.LC_SubDivs, p.RG_XC, p.OS_ImageSize1, p.OS_ImageSize2, p.IS_SDJitter, p.IS_DMCThreshold, p.RC_MaxLevels,
 					p.RC_FaceLevelCoef, p.LSType, p.LSR_Invisible, p.LSR_Intensity, p.LSR_Subdivs, p.LSS_BarnDoor, p.LSS_Intensity });
 			// Each element lands in the field of its own name.
-			Assert.True(p.GS_Materials_FilterMaps);
+			Assert.Equal((false, true), (p.GS_Materials_FilterMaps, p.GS_Materials_FilterMapsForGUI));
 			Assert.Equal(1, p.IM_LookupMode);
 		}
 
