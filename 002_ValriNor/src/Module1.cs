@@ -3037,7 +3037,7 @@ internal partial class Module1
 							IntPtr newBlock = Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((int)(*__pexit_list_size * 4 + 8)));
 							end = (delegate*<void>*)((nint)newBlock.ToPointer() - (nint)begin + (nint)end);
 							begin = (delegate*<void>*)newBlock.ToPointer();
-							*__pexit_list_size = *__pexit_list_size + 4;
+							*__pexit_list_size = *__pexit_list_size + 2;
 						}
 					}
 					*end = func;

@@ -282,9 +282,16 @@ namespace Tests.ValriNor
 		}
 
 		[Fact]
-		public void RenderTakesLightCacheSubdivsUpToTheSpinnersLimit()
+		public void RenderTakesLightCacheValuesWithinTheSpinnersLimits()
 		{
 			Assert.Equal(40000, Render(0, f => C<SpinEdit>(f, "spLCSubDivs").Value = 40000).LC_SubDivs);
+			// The arrows take the filter size up by one and back down to its default below one.
+			Assert.Equal(0.06f, Render(0, f =>
+			{
+				var box = C<SpinEdit>(f, "spLCFilterSize").Controls.OfType<NumericUpDown>().Single();
+				box.UpButton();
+				box.DownButton();
+			}).LC_FilterSize);
 		}
 	}
 }

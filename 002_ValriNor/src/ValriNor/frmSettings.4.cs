@@ -446,7 +446,7 @@ namespace ValriNor
             1,
             0,
             0,
-            0});
+            131072});
             this.spLCFilterSize.Size = new System.Drawing.Size(52, 20);
             this.spLCFilterSize.TabIndex = 21;
             this.labelControl51.Location = new System.Drawing.Point(41, 93);
