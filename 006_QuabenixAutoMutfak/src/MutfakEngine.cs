@@ -1390,7 +1390,9 @@ namespace Quabenix.AutoMutfak
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
                                 EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
-                                EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
+                                // On the sink's own wall the group found is the sink or the hob just placed; both stay.
+                                if (suListe != gazList)
+                                    EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
                                 break;
                             }
                             top2 = top2 + r.Genislik;
@@ -1406,7 +1408,9 @@ namespace Quabenix.AutoMutfak
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
                                 EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
-                                EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
+                                // On the sink's own wall the group found is the sink or the hob just placed; both stay.
+                                if (suListe != gazList)
+                                    EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
                                 break;
                             }
                             top2 = top2 + r.Genislik;
@@ -1532,6 +1536,8 @@ namespace Quabenix.AutoMutfak
                 RegistryKey coreKey = Registry.CurrentUser;
                 RegistryKey dirKey = coreKey.OpenSubKey(@"Software\planTEK\QuabenixMutfak");
                 nesneyolu = dirKey.GetValue("NesneYolu", @"c:\arcon\nesneler\").ToString();
+                dirKey.Close();
+                coreKey.Close();
             }
             bool firstClick = false;
             for (int i = 0; i <= (int)MutfakType; i++)

@@ -132,12 +132,13 @@ namespace Tests.QuabenixAutoMutfak
         }
 
         // Without a dishwasher or oven, and with the water or gas point past the wall's last place,
-        // the sink and oven blocks are laid out whole, less the appliance that is off.
+        // the sink and oven blocks are laid out whole, less the appliance that is off; also when the oven block falls to the end of an L wall.
         [Theory]
         [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 1500, 0, 0, true, false)]
         [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 1200, 1, 0, true, false)]
         [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 0, 0, 1800, false, true)]
         [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 0, 0, 3500, false, true)]
+        [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 0, 0, 3500, true, true)]
         [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 0, 0, 2000, false, true)]
         [InlineData(MUTFAKTYPE.DuzMutfak, 3000, 0, 0, 0, 2900, true, true)]
         [InlineData(MUTFAKTYPE.DuzMutfak, 3000, 0, 2900, 0, 0, true, true)]
