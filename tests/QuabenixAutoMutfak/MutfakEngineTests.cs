@@ -132,7 +132,8 @@ namespace Tests.QuabenixAutoMutfak
         }
 
         // Without a dishwasher or oven, and with the water or gas point past the wall's last place,
-        // the sink and oven blocks are laid out whole, less the appliance that is off; also when the oven block falls to the end of an L wall.
+        // the sink and oven blocks are laid out whole, less the appliance that is off; also when the
+        // oven block falls to the end of an L wall.
         [Theory]
         [InlineData(MUTFAKTYPE.DuzMutfak, 4200, 0, 1500, 0, 0, true, false)]
         [InlineData(MUTFAKTYPE.LMutfak, 3600, 2800, 1200, 1, 0, true, false)]
