@@ -1,4 +1,4 @@
-// Example: records a sale as a caller of the 005 entity model would, and prints the resulting keys.
+// Example: records a sale as a caller of the Quabenix3DUploader entity model would, and prints the resulting keys.
 using System;
 using System.Data.Linq;
 using Quabenix._3DUploader;

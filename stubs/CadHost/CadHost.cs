@@ -1,6 +1,6 @@
 // Stand-in for the CAD host program, which is not to be had here: its application object (found by
 // ProgId, as a client finds the running host) with the object constructor and 3D object that the
-// kitchen program (006) calls. Run as a program, it does what the host's setup does for the kitchen
+// kitchen program (QuabenixAutoMutfak) calls. Run as a program, it does what the host's setup does for the kitchen
 // program: it writes the registry values that point at the catalogues and at the objects.
 using System;
 using System.Collections;

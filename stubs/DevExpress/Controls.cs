@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.Controls (editor buttons, border and text-edit styles, the
-// button-press event) as 002_ValriNor's settings dialog uses them; written from those callers.
+// button-press event) as ValriNor's settings dialog uses them; written from those callers.
 using System;
 
 namespace DevExpress.XtraEditors.Controls

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress.XtraEditors controls (label, button, group, check, spin, colour,
-// combo and button editors) that 002_ValriNor's settings dialog uses; plain WinForms, written
+// combo and button editors) that ValriNor's settings dialog uses; plain WinForms, written
 // from those callers.
 using System;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraNavBar (nav bar, its groups and their control containers) as
-// 002_ValriNor's settings dialog uses it; plain WinForms, written from those callers.
+// ValriNor's settings dialog uses it; plain WinForms, written from those callers.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress editors' Properties objects (buttons, caption, spin limits, mask,
-// combo items) as 002_ValriNor's settings dialog uses them; written from those callers.
+// combo items) as ValriNor's settings dialog uses them; written from those callers.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

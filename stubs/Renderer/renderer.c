@@ -1,4 +1,4 @@
-/* Stand-in for the renderer library (vray.dll) that the renderer plug-in (002 Module1) imports:
+/* Stand-in for the renderer library (vray.dll) that the renderer plug-in (ValriNor Module1) imports:
    plugin manager, plugin renderer and frame buffer (VFB). It keeps the plugins it is handed,
    renders a frame as an image of the output size filled with the background colour, and its
    frame buffer writes that image to vfb.ppm in the current folder. */

@@ -1,4 +1,4 @@
-// Stand-in for the compiler-made native types of the renderer plug-in (002 Module1): template
+// Stand-in for the compiler-made native types of the renderer plug-in (ValriNor Module1): template
 // containers, std::string, block lists and the gcroot slot, sized for what the module writes.
 using System.Runtime.InteropServices;
 

@@ -1,5 +1,5 @@
 // Stand-in for the C/C++ runtime's native types (CRT, C++ exceptions, Win32, std) that the
-// renderer plug-in (002 Module1) only points at; each is large enough for what the module writes.
+// renderer plug-in (ValriNor Module1) only points at; each is large enough for what the module writes.
 using System.Runtime.InteropServices;
 
 public struct _s__ThrowInfo

@@ -1,6 +1,6 @@
 // Stand-in for the C++/CLI runtime's start-up support that a mixed native/managed module carries
 // (module load errors, unload registration, progress states); used by the renderer plug-in
-// (002 Module1).
+// (ValriNor Module1).
 using System;
 using System.Runtime.InteropServices;
 

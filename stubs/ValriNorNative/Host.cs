@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's native structs that the renderer plug-in (002 Module1) receives or
+// Stand-in for the CAD host's native structs that the renderer plug-in (ValriNor Module1) receives or
 // points at. Only the fields the plug-in reads are laid out; the rest stay opaque.
 using System.Runtime.InteropServices;
 

@@ -1,5 +1,5 @@
 // Stand-in for the renderer SDK's native types (namespace VUtils) that the renderer plug-in
-// (002 Module1) points at or writes at fixed offsets; each is large enough for what the module
+// (ValriNor Module1) points at or writes at fixed offsets; each is large enough for what the module
 // writes. The plug-in's own native subclasses (MyRenderer, MySequenceData) follow at the end.
 using System.Runtime.InteropServices;
 
