@@ -2,6 +2,8 @@
 
 namespace CyreNia
 {
+    // The window interfaces (IWindow, IWindowCollection), the IplanTEK interface, and the creatable
+    // coclasses that implement the interface pairs of Interop.CyreNia.Pairs.cs.
     
 
 
