@@ -38,11 +38,11 @@ namespace CyreNia
             IConnectionPoint pCP;
             // Connection points are found by the IID of the outgoing interface. The sink helpers
             // must implement that same interface, or Advise rejects them.
-            System.Guid g = new System.Guid(0x62E72980, 0xCD37, 0x11D1, 0x9D, 0x47, 0x0, 0xA0, 0xC9, 0x25, 0x13, 0x84);
+            System.Guid iid = new System.Guid(0x62E72980, 0xCD37, 0x11D1, 0x9D, 0x47, 0x0, 0xA0, 0xC9, 0x25, 0x13, 0x84);
             // The ComTypes declaration turns a failed lookup into an exception. In that case
             // neither field is assigned, and the next add calls Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
+            m_ConnectionPoint = pCP;
             // The list is created only after the lookup succeeds, which keeps both fields null
             // together when the lookup throws.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
