@@ -2173,13 +2173,11 @@ namespace CyreNia
         }
 
         /// <summary>
-        /// Runs the finalization cleanup right away, then suppresses the finalizer so the garbage
-        /// collector does not repeat it.
+        /// Runs the cleanup of Finalize right away. That Finalize is a private method, not a
+        /// destructor, so the garbage collector never runs it; only Dispose does.
         /// </summary>
         public void Dispose() {
             Finalize();
-            // Must follow the cleanup call. Suppressing first would still skip the finalizer, but
-            // would leave the object unfinalized if the cleanup throws.
             System.GC.SuppressFinalize(this);
         }
     }
