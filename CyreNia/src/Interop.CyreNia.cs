@@ -17,8 +17,8 @@ namespace CyreNia
         /// <summary>
         /// The runtime supplies this body through COM interop; there is no managed code behind it.
         /// DispId -4 is the standard enumerator member, and the custom marshaler wraps the returned
-        /// IEnumVARIANT as an IEnumerator so that foreach works. Flag 64 marks the member
-        /// restricted, which hides it from type browsers but still allows the call.
+        /// IEnumVARIANT as an IEnumerator so that foreach works. Flag 64 (FHidden) hides the member
+        /// from type browsers but still allows the call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [TypeLibFuncAttribute(((short)(64)))]
@@ -325,7 +325,7 @@ namespace CyreNia
     {
         /// <summary>
         /// Attribute order differs from the other collections but has no effect. The member is
-        /// still the restricted enumerator at DispId -4.
+        /// still the hidden enumerator at DispId -4.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
@@ -439,7 +439,7 @@ namespace CyreNia
 
         /// <summary>
         /// PlaceWindow2 extends PlaceWindow with two extra flags. It has its own DispId and vtable
-        /// slot, so both overloads stay callable side by side.
+        /// slot, so both methods stay callable side by side.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(22)]
