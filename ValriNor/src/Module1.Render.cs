@@ -26,13 +26,13 @@ internal partial class Module1
 
 	internal static bool aau;
 
-	internal static int aar;
+	internal static int appDomainCount;
 
-	internal static uint aay;
+	internal static uint __exit_list_size;
 
-	internal static unsafe delegate*<void>* aaz;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
-	internal static unsafe delegate*<void>* aba;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	/// <summary>
 	/// uint.MaxValue: not running inside DllMain.
@@ -258,7 +258,7 @@ internal partial class Module1
 	/// Hands the host's rooms and objects to the plugin manager by name: lights as omni or
 	/// rectangle lights as the dialog set them, in the order of rSet.Lights, the rest as nodes.
 	/// </summary>
-	internal static unsafe void aiv(PluginManager* plugman, Factory* factory, SceneInfo* sceneInfo, RenderSettings rSet)
+	internal static unsafe void createScenePlugins(PluginManager* plugman, Factory* factory, SceneInfo* sceneInfo, RenderSettings rSet)
 	{
 		world_struct* world = sceneInfo->world;
 		for (int i = 0; i < world->RoomCount; i++)

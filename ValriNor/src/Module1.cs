@@ -864,7 +864,7 @@ internal partial class Module1
 	{
 		// Truncates toward zero, so 2.7 gives 2 and -2.7 gives -2. Values outside the int range
 		// have no defined result.
-		return (int)(double)(*(float*)((nint)a + 20));
+		return (int)(*(float*)((nint)a + 20));
 	}
 
 	internal static unsafe int FloatParamGetBool(DefFloatParam* a, int index, double time)
@@ -872,7 +872,7 @@ internal partial class Module1
 		bool isSet;
 		float value = *(float*)((nint)a + 20);
 		// Magnitudes below 1E-12 count as false, so tiny nonzero values read as unset.
-		if ((float)Math.Abs(value) < 1E-12f)
+		if (Math.Abs(value) < 1E-12f)
 		{
 			isSet = false;
 		}
@@ -1459,12 +1459,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// collectRenderSettings runs before aiv with the same arguments, and the result is always 1.
+	/// collectRenderSettings runs before createScenePlugins with the same arguments, and the result
+	/// is always 1.
 	/// </summary>
 	internal static unsafe int buildScene(PluginManager* plugman, Factory* factory, SceneInfo* sceneInfo, RenderSettings rSet)
 	{
 		collectRenderSettings(plugman, factory, sceneInfo, rSet);
-		aiv(plugman, factory, sceneInfo, rSet);
+		createScenePlugins(plugman, factory, sceneInfo, rSet);
 		return 1;
 	}
 
@@ -1722,7 +1723,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static unsafe void VfbNotifyGetStampFieldInfo(VRayVFBNotifyCallback* a, int i, StampFieldInfo* fielfInfo)
+	internal static unsafe void VfbNotifyGetStampFieldInfo(VRayVFBNotifyCallback* a, int i, StampFieldInfo* fieldInfo)
 	{
 	}
 
@@ -2611,7 +2612,7 @@ internal partial class Module1
 	internal static bool NeedsInitialization()
 	{
 		int result;
-		if ((!arr() || aao) && (!ars() || aaq || __native_startup_state != 0))
+		if ((!arr() || aao) && (!ars() || aaq || __native_startup_state != __enative_startup_state.__uninitialized))
 		{
 			result = 0;
 		}
@@ -2711,9 +2712,9 @@ internal partial class Module1
 		// uninitialized already set to 1 and do nothing.
 		if (initialized != 0 && Interlocked.Exchange(ref uninitialized, 1) == 0)
 		{
-			// aar counts registrations made in InitializeLanguageSupport. The call that brings it
+			// appDomainCount counts InitializeLanguageSupport's registrations. The call that brings it
 			// to zero also runs asm().
-			bool isLast = Interlocked.Decrement(ref aar) == 0;
+			bool isLast = Interlocked.Decrement(ref appDomainCount) == 0;
 			UninitializeAppDomain();
 			if (isLast)
 			{
@@ -2731,7 +2732,7 @@ internal partial class Module1
 		// non-CLS exception is passed on as a null nested exception.
 		try
 		{
-			bool isLast = Interlocked.Decrement(ref aar) == 0;
+			bool isLast = Interlocked.Decrement(ref appDomainCount) == 0;
 			UninitializeAppDomain();
 			if (isLast)
 			{
@@ -2781,7 +2782,7 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref aar);
+				Interlocked.Increment(ref appDomainCount);
 				registered = true;
 			}
 			asj(a);
@@ -3074,9 +3075,9 @@ internal partial class Module1
 			// 128 bytes hold 32 four-byte entries, which matches the initial size of 32. Begin and
 			// end start equal, which means the list is empty.
 			IntPtr block = Marshal.AllocHGlobal(128);
-			aaz = (delegate*<void>*)EncodePointer(block.ToPointer());
-			aba = aaz;
-			aay = 32u;
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size = 32u;
 			result = 1;
 		}
 		return result;

@@ -1,6 +1,6 @@
 /// <summary>
-/// What buildScene hands on to collectRenderSettings and aiv: the host's world with its rooms and
-/// objects, and the sequence data the renderer reads.
+/// What buildScene hands on to collectRenderSettings and createScenePlugins: the host's world with
+/// its rooms and objects, and the sequence data the renderer reads.
 /// </summary>
 internal unsafe struct SceneInfo
 {
