@@ -241,10 +241,9 @@ namespace ValriNor
             strList = "";
             strList = strList + ("<lights>");
             int index = 0;
-            var _with1 = rSettings;
             // The guard plus do-while behaves as a plain while loop. With CountOfLights at 0 the
             // file is just "<lights></lights>".
-            if (index < _with1.CountOfLights)
+            if (index < rSettings.CountOfLights)
             {
                 do
                 {
@@ -276,7 +275,7 @@ namespace ValriNor
                     // escaping.
                     strList = strList + ("</light>");
                     index = index + 1;
-                } while (index < _with1.CountOfLights);
+                } while (index < rSettings.CountOfLights);
             }
             strList = strList + ("</lights>");
 
@@ -307,7 +306,7 @@ namespace ValriNor
                 xDoc.XmlResolver = null;
                 // Malformed XML throws XmlException here, before the current list is touched.
                 xDoc.Load(fName);
-                rootElem = (XmlElement)xDoc.DocumentElement;
+                rootElem = xDoc.DocumentElement;
                 // Counts every child node of the root, not only light elements. The file from
                 // saveLightSettings has no whitespace or comments, so the count equals the number
                 // of lights. XmlDocument drops insignificant whitespace by default.
@@ -337,20 +336,15 @@ namespace ValriNor
                             l.Subdivs = Convert.ToInt32(xNode.ChildNodes.Item(6).InnerText);
                             // Float fields are parsed as decimal and then narrowed, so "0.02"
                             // becomes 0.02f.
-                            Decimal d1 = Convert.ToDecimal(xNode.ChildNodes.Item(7).InnerText);
-                            l.ShadowBias = (float)d1;
+                            l.ShadowBias = (float)Convert.ToDecimal(xNode.ChildNodes.Item(7).InnerText);
                             l.PhotonSubdivs = Convert.ToInt32(xNode.ChildNodes.Item(8).InnerText);
                             l.CausticSubdivs = Convert.ToInt32(xNode.ChildNodes.Item(9).InnerText);
-                            Decimal d10 = Convert.ToDecimal(xNode.ChildNodes.Item(10).InnerText);
-                            l.CutOffThreshold = (float)d10;
+                            l.CutOffThreshold = (float)Convert.ToDecimal(xNode.ChildNodes.Item(10).InnerText);
                             l.Direction = Convert.ToInt32(xNode.ChildNodes.Item(11).InnerText);
-                            Decimal d12 = Convert.ToDecimal(xNode.ChildNodes.Item(12).InnerText);
-                            l.Intensity = (float)d12;
+                            l.Intensity = (float)Convert.ToDecimal(xNode.ChildNodes.Item(12).InnerText);
                             l.type = Convert.ToInt32(xNode.ChildNodes.Item(13).InnerText);
-                            Decimal d14 = Convert.ToDecimal(xNode.ChildNodes.Item(14).InnerText);
-                            l.USize = (float)d14;
-                            Decimal d15 = Convert.ToDecimal(xNode.ChildNodes.Item(15).InnerText);
-                            l.VSize = (float)d15;
+                            l.USize = (float)Convert.ToDecimal(xNode.ChildNodes.Item(14).InnerText);
+                            l.VSize = (float)Convert.ToDecimal(xNode.ChildNodes.Item(15).InnerText);
                             rSettings.Lights.Add(l);
                             i = i + 1;
                         } while (i < lc);
@@ -557,32 +551,16 @@ namespace ValriNor
                  chkLIGHTDoubleSided.Checked = rSettings.Lights[idx].DoubleSided;
                  chkLIGHTLightPortal.Checked = rSettings.Lights[idx].LightPortal;
                  chkLIGHTShadows.Checked = rSettings.Lights[idx].Shadow;
-                 Decimal d1;
+                 spnLIGHTSubDivs.Value = rSettings.Lights[idx].Subdivs;
                  // The explicit float-to-decimal cast keeps 7 significant digits. It throws
                  // OverflowException for NaN, infinity or magnitudes beyond the decimal range.
-                 d1 = (Decimal)(rSettings.Lights[idx].Subdivs);
-                 spnLIGHTSubDivs.Value = d1;
-                 Decimal d2;
-                 d2 = (Decimal)(rSettings.Lights[idx].ShadowBias);
-                 spnLIGHTShadowBias.Value = d2;
-                 Decimal d3;
-                 d3 = (Decimal)(rSettings.Lights[idx].PhotonSubdivs);
-                 spnLIGHTPhotonSubdivs.Value = d3;
-                 Decimal d4;
-                 d4 = (Decimal)(rSettings.Lights[idx].CausticSubdivs);
-                 spnLIGHTCausticSubdivs.Value = d4;
-                 Decimal d5;
-                 d5 = (Decimal)(rSettings.Lights[idx].CutOffThreshold);
-                 spnLIGHTCutOffThreshold.Value = d5;
-                 Decimal d6;
-                 d6 = (Decimal)(rSettings.Lights[idx].Intensity);
-                 spnLIGHTIntensity.Value = d6;
-                 Decimal d7;
-                 d7 = (Decimal)(rSettings.Lights[idx].USize);
-                 spnLIGHTUSize.Value = d7;
-                 Decimal d8;
-                 d8 = (Decimal)(rSettings.Lights[idx].VSize);
-                 spnLIGHTVSize.Value = d8;
+                 spnLIGHTShadowBias.Value = (Decimal)(rSettings.Lights[idx].ShadowBias);
+                 spnLIGHTPhotonSubdivs.Value = rSettings.Lights[idx].PhotonSubdivs;
+                 spnLIGHTCausticSubdivs.Value = rSettings.Lights[idx].CausticSubdivs;
+                 spnLIGHTCutOffThreshold.Value = (Decimal)(rSettings.Lights[idx].CutOffThreshold);
+                 spnLIGHTIntensity.Value = (Decimal)(rSettings.Lights[idx].Intensity);
+                 spnLIGHTUSize.Value = (Decimal)(rSettings.Lights[idx].USize);
+                 spnLIGHTVSize.Value = (Decimal)(rSettings.Lights[idx].VSize);
 
                  // Type 2 selects the rectangle option, which matches the defaults built in
                  // frmSettings_Load. Any other value selects omni.
