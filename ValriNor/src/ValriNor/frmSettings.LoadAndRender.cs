@@ -63,26 +63,18 @@ namespace ValriNor
             // fill the data of the combos from given preset file
             
             // Environment settings
-            Color c1 = Color.FromArgb(preset.ES_BGColorR, preset.ES_BGColorG, preset.ES_BGColorB);
             // Color.FromArgb with three components gives an opaque color. It throws
             // ArgumentException when a stored component lies outside 0 to 255.
-            clrESBackColor.Color = c1;
-            Color c2 = Color.FromArgb(preset.ES_ReflectColorR, preset.ES_ReflectColorG, preset.ES_ReflectColorB);
-            clrESReflectionColor.Color = c2;
-            Color c3 = Color.FromArgb(preset.ES_RefractColorR, preset.ES_RefractColorG, preset.ES_RefractColorB);
-            clrESRefractionColor.Color = c3;
-            Color c4 = Color.FromArgb(preset.ES_GIColorR, preset.ES_GIColorG, preset.ES_GIColorB);
-            clrESGIColor.Color = c4;
+            clrESBackColor.Color = Color.FromArgb(preset.ES_BGColorR, preset.ES_BGColorG, preset.ES_BGColorB);
+            clrESReflectionColor.Color = Color.FromArgb(preset.ES_ReflectColorR, preset.ES_ReflectColorG, preset.ES_ReflectColorB);
+            clrESRefractionColor.Color = Color.FromArgb(preset.ES_RefractColorR, preset.ES_RefractColorG, preset.ES_RefractColorB);
+            clrESGIColor.Color = Color.FromArgb(preset.ES_GIColorR, preset.ES_GIColorG, preset.ES_GIColorB);
             // Convert.ToDecimal on a float keeps at most 7 significant digits, so 0.1f arrives as
             // 0.1. It throws OverflowException for NaN or infinity.
-            Decimal d1 = Convert.ToDecimal(preset.ES_BGTexMultiplier);
-            spESBackTexMultiplier.Value = d1;
-            Decimal d2 = Convert.ToDecimal(preset.ES_ReflectTexMultiplier);
-            spESReflectionTexMultiplier.Value = d2;
-            Decimal d3 = Convert.ToDecimal(preset.ES_RefractTexMultiplier);
-            spESRefractionTexMultiplier.Value = d3;
-            Decimal d4 = Convert.ToDecimal(preset.ES_GITexMultiplier);
-            spESGIMultiplier.Value = d4;
+            spESBackTexMultiplier.Value = Convert.ToDecimal(preset.ES_BGTexMultiplier);
+            spESReflectionTexMultiplier.Value = Convert.ToDecimal(preset.ES_ReflectTexMultiplier);
+            spESRefractionTexMultiplier.Value = Convert.ToDecimal(preset.ES_RefractTexMultiplier);
+            spESGIMultiplier.Value = Convert.ToDecimal(preset.ES_GITexMultiplier);
 
             // GlobalSettings
             chkGSGeoDisplacement.Checked = preset.GS_Geo_Displacement;
@@ -96,78 +88,54 @@ namespace ValriNor
             chkGSMatFilterMaps.Checked = preset.GS_Materials_FilterMaps;
             chkGSMatMaps.Checked = preset.GS_Materials_Maps;
             chkGSMatMaxDepth.Checked = preset.GS_Materials_MaxDepth;
-            Decimal d10 = Convert.ToDecimal(preset.GS_Materials_MaxDepthValue);
-            spGSMatMaxDepth.Value = d10;
-            Decimal d11 = Convert.ToDecimal(preset.GS_Materials_MaxTrunspLevel);
-            spGSMatMaxTransLevel.Value = d11;
+            spGSMatMaxDepth.Value = Convert.ToDecimal(preset.GS_Materials_MaxDepthValue);
+            spGSMatMaxTransLevel.Value = Convert.ToDecimal(preset.GS_Materials_MaxTrunspLevel);
             chkGSMatReflectRefract.Checked = preset.GS_Materials_ReflectionRefraction;
-            Decimal d12 = Convert.ToDecimal(preset.GS_Materials_TrunspCutOff);
-            spGSMatTrunspCutOff.Value = d12;
-            Decimal d13 = Convert.ToDecimal(preset.GS_RayTracing_SecondaryRayBias);
-            spGSRTSecondaryRayBias.Value = d13;
+            spGSMatTrunspCutOff.Value = Convert.ToDecimal(preset.GS_Materials_TrunspCutOff);
+            spGSRTSecondaryRayBias.Value = Convert.ToDecimal(preset.GS_RayTracing_SecondaryRayBias);
 
             // Color Mapping
             chkCMAdaptationOnly.Checked = preset.CM_AdaptationOnly;
-            Decimal d14 = Convert.ToDecimal(preset.CM_BrightMultiplier);
-            spCMBrightMultiplier.Value = d14;
-            Decimal d15 = Convert.ToDecimal(preset.CM_ClampLevel);
-            spCMClampLevel.Value = d15;
+            spCMBrightMultiplier.Value = Convert.ToDecimal(preset.CM_BrightMultiplier);
+            spCMClampLevel.Value = Convert.ToDecimal(preset.CM_ClampLevel);
             chkCMClampOutput.Checked = preset.CM_ClampOutput;
-            Decimal d16 = Convert.ToDecimal(preset.CM_DarkMultiplier);
-            spCMDarkMultiplier.Value = d16;
-            Decimal d17 = Convert.ToDecimal(preset.CM_Gama);
-            spCMGama.Value = d17;
+            spCMDarkMultiplier.Value = Convert.ToDecimal(preset.CM_DarkMultiplier);
+            spCMGama.Value = Convert.ToDecimal(preset.CM_Gama);
             chkCMSubPixelMapping.Checked = preset.CM_SubPixelMapping;
             cboCMType.SelectedIndex = preset.CM_Type;
 
             // GlobalIllumination
-            Decimal d22 = Convert.ToDecimal(preset.GI_Contrast);
-            spGIContrast.Value = d22;
-            Decimal d23 = Convert.ToDecimal(preset.GI_ContrastBase);
-            spGIContrastBase.Value = d23;
+            spGIContrast.Value = Convert.ToDecimal(preset.GI_Contrast);
+            spGIContrastBase.Value = Convert.ToDecimal(preset.GI_ContrastBase);
             chkGIOn.Checked = preset.GI_On;
             cboGIPrimaryEngine.SelectedIndex = preset.GI_PrimaryEngine;
-            Decimal d24 = Convert.ToDecimal(preset.GI_PrimaryMultiplier);
-            spGIPrimaryMultiplier.Value = d24;
+            spGIPrimaryMultiplier.Value = Convert.ToDecimal(preset.GI_PrimaryMultiplier);
             chkGIReflective.Checked = preset.GI_ReflectCaustics;
             chkGIRefractive.Checked = preset.GI_RefractCaustics;
-            Decimal d25 = Convert.ToDecimal(preset.GI_Saturation);
-            spGISaturation.Value = d25;
+            spGISaturation.Value = Convert.ToDecimal(preset.GI_Saturation);
             cboGISecondaryEngine.SelectedIndex = preset.GI_SecondaryEngine;
-            Decimal d26 = Convert.ToDecimal(preset.GI_SecondaryMultiplier);
-            spGISecondaryMultiplier.Value = d26;
+            spGISecondaryMultiplier.Value = Convert.ToDecimal(preset.GI_SecondaryMultiplier);
 
             // Image Sampler
             chkIMCheckSampleVisibility.Checked = preset.IM_CheckSampleVisibility;
             cboCurrentPreset.SelectedIndex = preset.IM_CurrentPreset;
-            Decimal d27 = Convert.ToDecimal(preset.IM_ColorThreshold);
-            spIMColorThresh.Value = d27;
+            spIMColorThresh.Value = Convert.ToDecimal(preset.IM_ColorThreshold);
             chkIMDEOn.Checked = preset.IM_DetailEnhancement;
-            Decimal d28 = Convert.ToDecimal(preset.IM_DetailRadius);
-            spIMDERadius.Value = d28;
-            Decimal d29 = Convert.ToDecimal(preset.IM_DetailSubdivsMulti);
-            spIMDESubdivs.Value = d29;
-            Decimal d30 = Convert.ToDecimal(preset.IM_DistanceThreshold);
-            spIMDistanceThresh.Value = d30;
-            Decimal d31 = Convert.ToDecimal(preset.IM_InterpFrames);
-            spIMInterpFrames.Value = d31;
+            spIMDERadius.Value = Convert.ToDecimal(preset.IM_DetailRadius);
+            spIMDESubdivs.Value = Convert.ToDecimal(preset.IM_DetailSubdivsMulti);
+            spIMDistanceThresh.Value = Convert.ToDecimal(preset.IM_DistanceThreshold);
+            spIMInterpFrames.Value = Convert.ToDecimal(preset.IM_InterpFrames);
             cboIMInterpolationType.SelectedIndex = preset.IM_InterpolationMode;
-            Decimal d32 = Convert.ToDecimal(preset.IM_InterpSamples);
-            spIMInterpSamples.Value = d32;
+            spIMInterpSamples.Value = Convert.ToDecimal(preset.IM_InterpSamples);
             cboIMSampleLookup.SelectedIndex = preset.IM_LookupMode;
-            Decimal d33 = Convert.ToDecimal(preset.IM_MinRate);
-            spIMMinRate.Value = d33;
-            Decimal d34 = Convert.ToDecimal(preset.IM_MaxRate);
-            spIMMaxRate.Value = d34;
+            spIMMinRate.Value = Convert.ToDecimal(preset.IM_MinRate);
+            spIMMaxRate.Value = Convert.ToDecimal(preset.IM_MaxRate);
             chkIMMultipass.Checked = preset.IM_Multipass;
-            Decimal d35 = Convert.ToDecimal(preset.IM_NormalThreshold);
-            spIMNormalThresh.Value = d35;
+            spIMNormalThresh.Value = Convert.ToDecimal(preset.IM_NormalThreshold);
             // Only a stored 1 checks the box; 0, 2 or -1 all leave it clear. btnRender_Click
             // writes back 1 or 0.
-            Boolean b1 = preset.IM_RandomizeSamples == 1 ? true : false; ;
-            chkIMRandomizeSamples.Checked = b1;
-            Decimal d36 = Convert.ToDecimal(preset.IM_SubDivs);
-            spIMHasphSubDivs.Value = d36;
+            chkIMRandomizeSamples.Checked = preset.IM_RandomizeSamples == 1;
+            spIMHasphSubDivs.Value = Convert.ToDecimal(preset.IM_SubDivs);
             chkIMShowCalcPhase.Checked = preset.IM_ShowCalcPhase;
             chkIMShowDirectLight.Checked = preset.IM_ShowDirectLight;
             // Always starts cleared, whatever the preset holds. The saved value is still read back
@@ -178,53 +146,36 @@ namespace ValriNor
             // Light Cache
 
             chkLCAdaptiveTracing.Checked = preset.LC_AdaptiveSampling;
-            Decimal d39 = Convert.ToDecimal(preset.LC_Depth);
-            spLCDepth.Value = d39;
-            Decimal d40 = Convert.ToDecimal(preset.LC_FilterSamples);
-            spLCInterpSamples.Value = d40;
-            Decimal d41 = Convert.ToDecimal(preset.LC_FilterSize);
-            spLCFilterSize.Value = d41;
+            spLCDepth.Value = Convert.ToDecimal(preset.LC_Depth);
+            spLCInterpSamples.Value = Convert.ToDecimal(preset.LC_FilterSamples);
+            spLCFilterSize.Value = Convert.ToDecimal(preset.LC_FilterSize);
             cboLCFilter.SelectedIndex = preset.LC_FilterType;
             chkLCPreFilter.Checked = preset.LC_PreFilter;
-            Decimal d42 = Convert.ToDecimal(preset.LC_PreFilterSamples);
-            spLCPreFilter.Value = d42;
-            Decimal d43 = Convert.ToDecimal(preset.LC_SampleSize);
-            spLCSampleSize.Value = d43;
+            spLCPreFilter.Value = Convert.ToDecimal(preset.LC_PreFilterSamples);
+            spLCSampleSize.Value = Convert.ToDecimal(preset.LC_SampleSize);
             chkLCShowCalcPhase.Checked = preset.LC_ShowCalcPhase;
             chkLCShowDirectLight.Checked = preset.LC_StoreDirectLight;
-            Decimal d44 = Convert.ToDecimal(preset.LC_SubDivs);
-            spLCSubDivs.Value = d44;
+            spLCSubDivs.Value = Convert.ToDecimal(preset.LC_SubDivs);
             chkLCUseLightCacheForGlossyRays.Checked = preset.LC_UseForGlossyRays;
             chkLCWorldScale.Checked = preset.LC_WorldScale;
-            Decimal d45 = Convert.ToDecimal(preset.LC_NumPasses);
-            spLCNumberOfPasses.Value = d45;
+            spLCNumberOfPasses.Value = Convert.ToDecimal(preset.LC_NumPasses);
         
             // Output settings
-            Decimal d46 = (Decimal)(preset.OS_ImageSize1);
-            spnOsImageSize1.Value = d46;
-            Decimal d47 = (Decimal)(preset.OS_ImageSize2);
-            spnOsImageSize2.Value = d47;
+            spnOsImageSize1.Value = preset.OS_ImageSize1;
+            spnOsImageSize2.Value = preset.OS_ImageSize2;
 
             cboISType.SelectedIndex = preset.IS_Type;
-            Decimal d48 = Convert.ToDecimal(preset.IS_FixedSubdivs);
-            spISFixedSubdivs.Value = d48;
-            Decimal d49 = Convert.ToDecimal(preset.IS_DMCMaxSubdivs);
-            spISDMCMaxSubdivs.Value = d49;
-            Decimal d50 = Convert.ToDecimal(preset.IS_DMCMinSubdivs);
-            spISDMCMinSubdivs.Value = d50;
-            Decimal d51 = Convert.ToDecimal(preset.IS_DMCThreshold);
-            spISDMCThreshold.Value = d51;
-            Decimal d52 = Convert.ToDecimal(preset.IS_SDMinRate);
-            spISSDMinRate.Value = d52;
-            Decimal d53 = Convert.ToDecimal(preset.IS_SDMaxRate);
-            spISSDMaxRate.Value = d53;
+            spISFixedSubdivs.Value = Convert.ToDecimal(preset.IS_FixedSubdivs);
+            spISDMCMaxSubdivs.Value = Convert.ToDecimal(preset.IS_DMCMaxSubdivs);
+            spISDMCMinSubdivs.Value = Convert.ToDecimal(preset.IS_DMCMinSubdivs);
+            spISDMCThreshold.Value = Convert.ToDecimal(preset.IS_DMCThreshold);
+            spISSDMinRate.Value = Convert.ToDecimal(preset.IS_SDMinRate);
+            spISSDMaxRate.Value = Convert.ToDecimal(preset.IS_SDMaxRate);
             chkISSDJitter.Checked = Convert.ToBoolean(preset.IS_SDJitter);
-            Decimal d54 = Convert.ToDecimal(preset.IS_SDThreshold);
-            spISSDThreshold.Value = d54;
+            spISSDThreshold.Value = Convert.ToDecimal(preset.IS_SDThreshold);
             chkISSDEdges.Checked = Convert.ToBoolean(preset.IS_SDEdges);
             chkISSDNormals.Checked = Convert.ToBoolean(preset.IS_SDNormals);
-            Decimal d55 = Convert.ToDecimal(preset.IS_SDNormalThreshold);
-            spISSDNormalThreshold.Value = d55;
+            spISSDNormalThreshold.Value = Convert.ToDecimal(preset.IS_SDNormalThreshold);
         }
         /// <summary>
         /// Writes one light element per light, with 16 children in a fixed order. loadLightSettings
