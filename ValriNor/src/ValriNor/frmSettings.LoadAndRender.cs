@@ -535,13 +535,8 @@ namespace ValriNor
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            Int32 i1 = 320;
-            Int32 i2 = 240;
-            Decimal d1;
-            Decimal d2 = (Decimal)(i1);
-            spnOsImageSize1.Value = d2;
-            d1 = (Decimal)(i2);
-            spnOsImageSize2.Value = d1;
+            spnOsImageSize1.Value = 320;
+            spnOsImageSize2.Value = 240;
         }
 
         /// <summary>
@@ -549,13 +544,8 @@ namespace ValriNor
         /// </summary>
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            Int32 i1 = 640;
-            Int32 i2 = 480;
-            Decimal d1;
-            Decimal d2 = (Decimal)(i1);
-            spnOsImageSize1.Value = d2;
-            d1 = (Decimal)(i2);
-            spnOsImageSize2.Value = d1;
+            spnOsImageSize1.Value = 640;
+            spnOsImageSize2.Value = 480;
         }
 
         /// <summary>
@@ -563,13 +553,8 @@ namespace ValriNor
         /// </summary>
         private void simpleButton4_Click(object sender, EventArgs e)
         {
-            Int32 i1 = 800;
-            Int32 i2 = 600;
-            Decimal d1;
-            Decimal d2 = (Decimal)(i1);
-            spnOsImageSize1.Value = d2;
-            d1 = (Decimal)(i2);
-            spnOsImageSize2.Value = d1;
+            spnOsImageSize1.Value = 800;
+            spnOsImageSize2.Value = 600;
         }
 
         /// <summary>
@@ -577,13 +562,8 @@ namespace ValriNor
         /// </summary>
         private void simpleButton5_Click(object sender, EventArgs e)
         {
-            Int32 i1 = 1024;
-            Int32 i2 = 768;
-            Decimal d1;
-            Decimal d2 = (Decimal)(i1);
-            spnOsImageSize1.Value = d2;
-            d1 = (Decimal)(i2);
-            spnOsImageSize2.Value = d1;
+            spnOsImageSize1.Value = 1024;
+            spnOsImageSize2.Value = 768;
         }
 
         private void simpleButton3_Click(object sender, EventArgs e)
