@@ -76,9 +76,7 @@ namespace WindowsApplication1
 			this.MenuStrip1.SuspendLayout();
 			this.SuspendLayout();
 			this.ofdg.FileName = "ofdg";
-			Button btn4 = this.Button3;
-			Point point = new Point(39, 85);
-			btn4.Location = point;
+			this.Button3.Location = new Point(39, 85);
 			this.Button3.Name = "Button3";
 			this.Button3.Size = new Size(67, 33);
 			this.Button3.TabIndex = 2;
@@ -88,9 +86,7 @@ namespace WindowsApplication1
 			{
 				this.MenuToolStripMenuItem
 			});
-			MenuStrip menuStrip4 = this.MenuStrip1;
-			point = new Point(0, 0);
-			menuStrip4.Location = point;
+			this.MenuStrip1.Location = new Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
 			this.MenuStrip1.Size = new Size(188, 24);
 			this.MenuStrip1.TabIndex = 5;
@@ -117,12 +113,10 @@ namespace WindowsApplication1
 			this.PictureViewerToolStripMenuItem.Size = new Size(153, 22);
 			this.PictureViewerToolStripMenuItem.Text = "Picture Viewer";
 			this.OpenFileDialog1.FileName = "OpenFileDialog1";
-			SizeF sizeF = new SizeF(6f, 13f);
-			this.AutoScaleDimensions = sizeF;
+			this.AutoScaleDimensions = new SizeF(6f, 13f);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = SystemColors.GradientActiveCaption;
-			Size clientSize = new Size(188, 132);
-			this.ClientSize = clientSize;
+			this.ClientSize = new Size(188, 132);
 			this.Controls.Add(this.Button3);
 			this.Controls.Add(this.MenuStrip1);
 			this.MainMenuStrip = this.MenuStrip1;
