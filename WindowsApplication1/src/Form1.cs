@@ -35,8 +35,7 @@ namespace WindowsApplication1
 		public Form1()
 		{
 			this.Load += new EventHandler(Form1_Load);
-			List<WeakReference> obj = __ENCList;
-			lock (obj)
+			lock (__ENCList)
 			{
 				// Only weak references are stored, so this list never keeps a closed form alive;
 				// the lock guards the static list shared by every Form1 instance.
