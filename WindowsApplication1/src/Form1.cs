@@ -30,16 +30,16 @@ namespace WindowsApplication1
 		private ToolStripMenuItem _PictureViewerToolStripMenuItem;
 		[AccessedThroughProperty("OpenFileDialog1")]
 		private OpenFileDialog _OpenFileDialog1;
-		private static List<WeakReference> __ENCList = new List<WeakReference>();
+		private static List<WeakReference> instances = new List<WeakReference>();
 		[DebuggerNonUserCode]
 		public Form1()
 		{
 			this.Load += new EventHandler(Form1_Load);
-			lock (__ENCList)
+			lock (instances)
 			{
 				// Only weak references are stored, so this list never keeps a closed form alive;
 				// the lock guards the static list shared by every Form1 instance.
-				__ENCList.Add(new WeakReference(this));
+				instances.Add(new WeakReference(this));
 			}
 			this.InitializeComponent();
 		}
