@@ -158,15 +158,15 @@ namespace WindowsApplication1
 				// The handler is unhooked from the old button before the field changes and hooked
 				// to the new one, so replacing Button3 moves the Exit handling with it, and
 				// assigning null leaves no button wired.
-				EventHandler value2 = Button3_Click;
+				EventHandler handler = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value2;
+					_Button3.Click -= handler;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value2;
+					_Button3.Click += handler;
 				}
 			}
 		}
@@ -214,15 +214,15 @@ namespace WindowsApplication1
 			{
 				// Same swap as Button3, so the File Opener item carries this Click handler at most
 				// once.
-				EventHandler value2 = FileOpenerToolStripMenuItem_Click;
+				EventHandler handler = FileOpenerToolStripMenuItem_Click;
 				if (_FileOpenerToolStripMenuItem != null)
 				{
-					_FileOpenerToolStripMenuItem.Click -= value2;
+					_FileOpenerToolStripMenuItem.Click -= handler;
 				}
 				_FileOpenerToolStripMenuItem = value;
 				if (_FileOpenerToolStripMenuItem != null)
 				{
-					_FileOpenerToolStripMenuItem.Click += value2;
+					_FileOpenerToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -255,15 +255,15 @@ namespace WindowsApplication1
 			{
 				// Same swap again: the Picture Viewer item opens Form3 only while it is the
 				// assigned control.
-				EventHandler value2 = PictureViewerToolStripMenuItem_Click;
+				EventHandler handler = PictureViewerToolStripMenuItem_Click;
 				if (_PictureViewerToolStripMenuItem != null)
 				{
-					_PictureViewerToolStripMenuItem.Click -= value2;
+					_PictureViewerToolStripMenuItem.Click -= handler;
 				}
 				_PictureViewerToolStripMenuItem = value;
 				if (_PictureViewerToolStripMenuItem != null)
 				{
-					_PictureViewerToolStripMenuItem.Click += value2;
+					_PictureViewerToolStripMenuItem.Click += handler;
 				}
 			}
 		}
