@@ -42,7 +42,7 @@ namespace WindowsApplication1.My
 				[DebuggerHidden]
 				get
 				{
-					m_Form1 = Create__Instance__(m_Form1);
+					m_Form1 = CreateInstance(m_Form1);
 					return m_Form1;
 				}
 			}
@@ -52,20 +52,20 @@ namespace WindowsApplication1.My
 				[DebuggerHidden]
 				get
 				{
-					m_Form3 = Create__Instance__(m_Form3);
+					m_Form3 = CreateInstance(m_Form3);
 					return m_Form3;
 				}
 			}
 
 			[DebuggerHidden]
-			private static T Create__Instance__<T>(T Instance) where T : Form, new()
+			private static T CreateInstance<T>(T instance) where T : Form, new()
 			{
 				// A closed default form is disposed; the next use makes a new one, as VB's My.Forms does.
-				if (Instance == null || Instance.IsDisposed)
+				if (instance == null || instance.IsDisposed)
 				{
 					return new T();
 				}
-				return Instance;
+				return instance;
 			}
 		}
 	}
