@@ -81,7 +81,7 @@ namespace WindowsApplication1
 			this.Button3.TabIndex = 2;
 			this.Button3.Text = "Exit";
 			this.Button3.UseVisualStyleBackColor = true;
-			this.MenuStrip1.Items.AddRange(new ToolStripItem[1]
+			this.MenuStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.MenuToolStripMenuItem
 			});
@@ -90,7 +90,7 @@ namespace WindowsApplication1
 			this.MenuStrip1.Size = new Size(188, 24);
 			this.MenuStrip1.TabIndex = 5;
 			this.MenuStrip1.Text = "MenuStrip1";
-			this.MenuToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[2]
+			this.MenuToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.FileOpenerToolStripMenuItem,
 				this.PictureToolStripMenuItem
@@ -101,7 +101,7 @@ namespace WindowsApplication1
 			this.FileOpenerToolStripMenuItem.Name = "FileOpenerToolStripMenuItem";
 			this.FileOpenerToolStripMenuItem.Size = new Size(152, 22);
 			this.FileOpenerToolStripMenuItem.Text = "File Opener";
-			this.PictureToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[1]
+			this.PictureToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.PictureViewerToolStripMenuItem
 			});
