@@ -30,17 +30,16 @@ namespace WindowsApplication1
 		private ToolStripMenuItem _PictureViewerToolStripMenuItem;
 		[AccessedThroughProperty("OpenFileDialog1")]
 		private OpenFileDialog _OpenFileDialog1;
-		private static List<WeakReference> __ENCList = new List<WeakReference>();
+		private static List<WeakReference> instances = new List<WeakReference>();
 		[DebuggerNonUserCode]
 		public Form1()
 		{
 			this.Load += new EventHandler(Form1_Load);
-			List<WeakReference> obj = __ENCList;
-			lock (obj)
+			lock (instances)
 			{
 				// Only weak references are stored, so this list never keeps a closed form alive;
 				// the lock guards the static list shared by every Form1 instance.
-				__ENCList.Add(new WeakReference(this));
+				instances.Add(new WeakReference(this));
 			}
 			this.InitializeComponent();
 		}
@@ -76,26 +75,22 @@ namespace WindowsApplication1
 			this.MenuStrip1.SuspendLayout();
 			this.SuspendLayout();
 			this.ofdg.FileName = "ofdg";
-			Button btn4 = this.Button3;
-			Point point = new Point(39, 85);
-			btn4.Location = point;
+			this.Button3.Location = new Point(39, 85);
 			this.Button3.Name = "Button3";
 			this.Button3.Size = new Size(67, 33);
 			this.Button3.TabIndex = 2;
 			this.Button3.Text = "Exit";
 			this.Button3.UseVisualStyleBackColor = true;
-			this.MenuStrip1.Items.AddRange(new ToolStripItem[1]
+			this.MenuStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.MenuToolStripMenuItem
 			});
-			MenuStrip menuStrip4 = this.MenuStrip1;
-			point = new Point(0, 0);
-			menuStrip4.Location = point;
+			this.MenuStrip1.Location = new Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
 			this.MenuStrip1.Size = new Size(188, 24);
 			this.MenuStrip1.TabIndex = 5;
 			this.MenuStrip1.Text = "MenuStrip1";
-			this.MenuToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[2]
+			this.MenuToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.FileOpenerToolStripMenuItem,
 				this.PictureToolStripMenuItem
@@ -106,7 +101,7 @@ namespace WindowsApplication1
 			this.FileOpenerToolStripMenuItem.Name = "FileOpenerToolStripMenuItem";
 			this.FileOpenerToolStripMenuItem.Size = new Size(152, 22);
 			this.FileOpenerToolStripMenuItem.Text = "File Opener";
-			this.PictureToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[1]
+			this.PictureToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.PictureViewerToolStripMenuItem
 			});
@@ -117,12 +112,10 @@ namespace WindowsApplication1
 			this.PictureViewerToolStripMenuItem.Size = new Size(153, 22);
 			this.PictureViewerToolStripMenuItem.Text = "Picture Viewer";
 			this.OpenFileDialog1.FileName = "OpenFileDialog1";
-			SizeF sizeF = new SizeF(6f, 13f);
-			this.AutoScaleDimensions = sizeF;
+			this.AutoScaleDimensions = new SizeF(6f, 13f);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = SystemColors.GradientActiveCaption;
-			Size clientSize = new Size(188, 132);
-			this.ClientSize = clientSize;
+			this.ClientSize = new Size(188, 132);
 			this.Controls.Add(this.Button3);
 			this.Controls.Add(this.MenuStrip1);
 			this.MainMenuStrip = this.MenuStrip1;
@@ -165,15 +158,15 @@ namespace WindowsApplication1
 				// The handler is unhooked from the old button before the field changes and hooked
 				// to the new one, so replacing Button3 moves the Exit handling with it, and
 				// assigning null leaves no button wired.
-				EventHandler value2 = Button3_Click;
+				EventHandler handler = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value2;
+					_Button3.Click -= handler;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value2;
+					_Button3.Click += handler;
 				}
 			}
 		}
@@ -221,15 +214,15 @@ namespace WindowsApplication1
 			{
 				// Same swap as Button3, so the File Opener item carries this Click handler at most
 				// once.
-				EventHandler value2 = FileOpenerToolStripMenuItem_Click;
+				EventHandler handler = FileOpenerToolStripMenuItem_Click;
 				if (_FileOpenerToolStripMenuItem != null)
 				{
-					_FileOpenerToolStripMenuItem.Click -= value2;
+					_FileOpenerToolStripMenuItem.Click -= handler;
 				}
 				_FileOpenerToolStripMenuItem = value;
 				if (_FileOpenerToolStripMenuItem != null)
 				{
-					_FileOpenerToolStripMenuItem.Click += value2;
+					_FileOpenerToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -262,15 +255,15 @@ namespace WindowsApplication1
 			{
 				// Same swap again: the Picture Viewer item opens Form3 only while it is the
 				// assigned control.
-				EventHandler value2 = PictureViewerToolStripMenuItem_Click;
+				EventHandler handler = PictureViewerToolStripMenuItem_Click;
 				if (_PictureViewerToolStripMenuItem != null)
 				{
-					_PictureViewerToolStripMenuItem.Click -= value2;
+					_PictureViewerToolStripMenuItem.Click -= handler;
 				}
 				_PictureViewerToolStripMenuItem = value;
 				if (_PictureViewerToolStripMenuItem != null)
 				{
-					_PictureViewerToolStripMenuItem.Click += value2;
+					_PictureViewerToolStripMenuItem.Click += handler;
 				}
 			}
 		}
