@@ -26,9 +26,7 @@ namespace EvveTor
                 FileStream _FileStream =      
                 new FileStream(dlg.FileName, FileMode.Create);
 
-                string _Setting = "";
-                _Setting = settings;
-                byte[] _Data = System.Text.Encoding.UTF8.GetBytes(_Setting);
+                byte[] _Data = System.Text.Encoding.UTF8.GetBytes(settings);
 
                 _FileStream.Write(_Data, 0, _Data.Length);
                 _FileStream.Close();
@@ -63,9 +61,7 @@ namespace EvveTor
             FileStream _FileStream =
             new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.Create);
 
-            string _Setting = "";
-            _Setting = settings;
-            byte[] _Data = System.Text.Encoding.UTF8.GetBytes(_Setting);
+            byte[] _Data = System.Text.Encoding.UTF8.GetBytes(settings);
 
             _FileStream.Write(_Data, 0, _Data.Length);
             _FileStream.Close();
