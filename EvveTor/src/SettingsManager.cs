@@ -111,12 +111,12 @@ namespace EvveTor
             Microsoft.Win32.RegistryKey rkCompany = Microsoft.Win32.Registry.CurrentUser;
             Microsoft.Win32.RegistryKey rk = rkCompany.CreateSubKey("Software\\Quabenix\\Vray\\");
 
-            string _PresetPath = rk.GetValue("Standart", "0").ToString();
+            string _Standart = rk.GetValue("Standart", "0").ToString();
 
             rk.Close();
             rkCompany.Close();
 
-            return _PresetPath == "1";
+            return _Standart == "1";
         }
 
         public static string GetPresetPath()
