@@ -722,9 +722,7 @@ namespace EvveTor
 
         public static Preset LoadDefaultSettings()
         {
-            Preset pr = new Preset();
-
-            return pr;
+            return new Preset();
         }
 
         public static List<BBox> GetLightMatrix()
@@ -740,9 +738,7 @@ namespace EvveTor
             box.type = 0;
             box.ptLight = 0;
 
-            List<BBox> _BBox = new List<BBox>();
-
-            return _BBox;
+            return new List<BBox>();
         }
 
         // A preset file holds one Preset and nothing else; any other type in it is refused.
