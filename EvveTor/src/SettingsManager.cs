@@ -26,9 +26,7 @@ namespace EvveTor
                 FileStream _FileStream =      
                 new FileStream(dlg.FileName, FileMode.Create);
 
-                string _Setting = "";
-                _Setting = settings;
-                byte[] _Data = System.Text.Encoding.UTF8.GetBytes(_Setting);
+                byte[] _Data = System.Text.Encoding.UTF8.GetBytes(settings);
 
                 _FileStream.Write(_Data, 0, _Data.Length);
                 _FileStream.Close();
@@ -63,9 +61,7 @@ namespace EvveTor
             FileStream _FileStream =
             new FileStream(Path.Combine(GetPresetPath(), "VRaySettings.preset"), FileMode.Create);
 
-            string _Setting = "";
-            _Setting = settings;
-            byte[] _Data = System.Text.Encoding.UTF8.GetBytes(_Setting);
+            byte[] _Data = System.Text.Encoding.UTF8.GetBytes(settings);
 
             _FileStream.Write(_Data, 0, _Data.Length);
             _FileStream.Close();
@@ -115,12 +111,12 @@ namespace EvveTor
             Microsoft.Win32.RegistryKey rkCompany = Microsoft.Win32.Registry.CurrentUser;
             Microsoft.Win32.RegistryKey rk = rkCompany.CreateSubKey("Software\\Quabenix\\Vray\\");
 
-            string _PresetPath = rk.GetValue("Standart", "0").ToString();
+            string _Standart = rk.GetValue("Standart", "0").ToString();
 
             rk.Close();
             rkCompany.Close();
 
-            return _PresetPath == "1";
+            return _Standart == "1";
         }
 
         public static string GetPresetPath()
@@ -726,9 +722,7 @@ namespace EvveTor
 
         public static Preset LoadDefaultSettings()
         {
-            Preset pr = new Preset();
-
-            return pr;
+            return new Preset();
         }
 
         public static List<BBox> GetLightMatrix()
@@ -744,9 +738,7 @@ namespace EvveTor
             box.type = 0;
             box.ptLight = 0;
 
-            List<BBox> _BBox = new List<BBox>();
-
-            return _BBox;
+            return new List<BBox>();
         }
 
         // A preset file holds one Preset and nothing else; any other type in it is refused.
