@@ -192,7 +192,7 @@ namespace Quabenix._3DUploader
     partial void OnOdeme12OnayChanged();
     #endregion
 
-    public tSatisDetail()
+		public tSatisDetail()
 		{
 			this._tSati = default(EntityRef<tSati>);
 			// Runs after the association field is reset, so an OnCreated implementation can assign
