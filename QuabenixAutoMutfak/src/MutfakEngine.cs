@@ -1542,7 +1542,6 @@ namespace Quabenix.AutoMutfak
             bool firstClick = false;
             for (int i = 0; i <= (int)MutfakType; i++)
             {
-                int fark = EklenecekNesneler[i].Sum(r => r.Genislik);
                 foreach (NesneGrup r in EklenecekNesneler[i])
                 {
                     // Zero-width groups such as the sink, oven and hob also get their object
@@ -1606,25 +1605,25 @@ namespace Quabenix.AutoMutfak
                 return;
 
             #region Ilave Mutfak ekle
-            List<Nesne> nnn = new List<Nesne>();
+            List<Nesne> secilenAksesuarlar = new List<Nesne>();
             // Take(4) also works when the catalogue has fewer than four accessories.
-            nnn = Aksesuarlar.Select(a => new { a, GD = Guid.NewGuid() }).OrderBy(a => a.GD).Select(a => a.a).Take(4).ToList();
+            secilenAksesuarlar = Aksesuarlar.Select(a => new { a, GD = Guid.NewGuid() }).OrderBy(a => a.GD).Select(a => a.a).Take(4).ToList();
 
-            foreach (Nesne Gs in nnn)
+            foreach (Nesne aksesuar in secilenAksesuarlar)
             {
                 System.Threading.Thread.Sleep(1000);
-                string acofile99 = Gs.AcoName;
-                string acoyolu99 = FindAco(nesneyolu + Uretici, acofile99 + ".aco");
+                string acofile = aksesuar.AcoName;
+                string acoyolu = FindAco(nesneyolu + Uretici, acofile + ".aco");
 
-                if (acoyolu99 != "")
+                if (acoyolu != "")
                 {
-                    ObjectConstructor Konstruk = (ObjectConstructor)Program.arcon.LoadObjectConstructor(acoyolu99, 0);
+                    ObjectConstructor Konstruk = (ObjectConstructor)Program.arcon.LoadObjectConstructor(acoyolu, 0);
                     Object3D Obj3D = (Object3D)Konstruk.Create(Konstruk.GetTextureCollection(), true);
                     Obj3D.InsertIntoWorld(true);
                 }
                 else
                 {
-                    MessageBox.Show(acoyolu99 + " Aco dosyası bulunamadı! AcoName: " + Gs.AcoName + " Tipi: " + Gs.NesneType.ToString() + "... Lütfen kataloğunuzu kontrol edin!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(acoyolu + " Aco dosyası bulunamadı! AcoName: " + aksesuar.AcoName + " Tipi: " + aksesuar.NesneType.ToString() + "... Lütfen kataloğunuzu kontrol edin!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
