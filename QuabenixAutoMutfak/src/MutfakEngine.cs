@@ -1315,21 +1315,20 @@ namespace Quabenix.AutoMutfak
             {
                 if (gazOlcu != 0 && gazOlcu > 100)
                 {
-                    NesneGrup gazSinki = null, ocak = null, firn = null;
+                    NesneGrup ocak = null, firn = null, firinDolap = null;
                     for (int i = 0; i <= 1; i++)
                     {
-                        // Here gazSinki holds the Ocak group and ocak holds the Firin group. The
-                        // reinsert order is oven cabinet, hob, oven. The loop repeats only while
-                        // no Ocak group has been found.
-                        firn = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
-                        gazSinki = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
-                        ocak = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
+                        // The reinsert order is oven cabinet, hob, oven. The loop repeats only
+                        // while no Ocak group has been found.
+                        firinDolap = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
+                        ocak = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
+                        firn = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
 
-                        EklenecekNesneler[gazList].Remove(gazSinki);
-                        EklenecekNesneler[gazList].Remove(firn);
                         EklenecekNesneler[gazList].Remove(ocak);
+                        EklenecekNesneler[gazList].Remove(firinDolap);
+                        EklenecekNesneler[gazList].Remove(firn);
 
-                        if (gazSinki != null) break;
+                        if (ocak != null) break;
 
                     }
                     int top2 = 0;
@@ -1340,7 +1339,7 @@ namespace Quabenix.AutoMutfak
                         // most 600 before gazOlcu, else before the wall's last group.
                         if (gazOlcu < top2 + 600 || ind2 == EklenecekNesneler[gazList].Count - 1)
                         {
-                            EklenecekNesneler[gazList].InsertRange(ind2, new[] { firn, gazSinki, ocak }.Where(g => g != null));
+                            EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                             break;
                         }
                         top2 = top2 + r.Genislik;
@@ -1355,21 +1354,21 @@ namespace Quabenix.AutoMutfak
             {
                 if (gazOlcu != 0 && gazOlcu > 100)
                 {
-                    NesneGrup ocak = null, firn = null, final2 = null;
+                    NesneGrup ocak = null, firn = null, firinDolap = null;
 
                     for (int i = 0; i <= 1; i++)
                     {
                         // Takes the oven cabinet, hob and oven from wall 0 or 1. They are
                         // reinserted on wall gazList in that order.
-                        FindRemoveGet(NESNEGRUPTYPE.FirinDolapGrup, out final2);
+                        FindRemoveGet(NESNEGRUPTYPE.FirinDolapGrup, out firinDolap);
                         FindRemoveGet(NESNEGRUPTYPE.Ocak, out ocak);
                         FindRemoveGet(NESNEGRUPTYPE.Firin, out firn);
 
-                        if (ocak != null && ocak != null && final2 != null)
+                        if (ocak != null && ocak != null && firinDolap != null)
                         {
                             if (!(i == 1))
                             {
-                                EklenecekNesneler[gazList].Remove(final2);
+                                EklenecekNesneler[gazList].Remove(firinDolap);
                                 EklenecekNesneler[gazList].Remove(ocak);
                                 EklenecekNesneler[gazList].Remove(firn);
                             }
@@ -1384,12 +1383,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (gazOlcu < top2 + 600)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 break;
                             }
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 // On the sink's own wall the group found is the sink or the hob just placed; both stay.
                                 if (suListe != gazList)
                                     EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
@@ -1402,12 +1401,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (gazOlcu < top2 + 1500)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 break;
                             }
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 // On the sink's own wall the group found is the sink or the hob just placed; both stay.
                                 if (suListe != gazList)
                                     EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
