@@ -1476,8 +1476,8 @@ namespace Quabenix.AutoMutfak
         /// </summary>
         private void SetRulesLine(int index)
         {
-            NesneGrup find = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BoyDolapGrup).FirstOrDefault();
-            if (find != null)
+            NesneGrup boyDolap = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BoyDolapGrup).FirstOrDefault();
+            if (boyDolap != null)
             {
                 NesneGrup firin = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
                 if (firin != null)
@@ -1502,21 +1502,21 @@ namespace Quabenix.AutoMutfak
                     }
                 }
             }
-            // gs holds the Firin group and ws the Ocak group. Inserting both at Count - 1 leaves
-            // the order: ..., oven, hob, last group.
-            NesneGrup gs = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
-            NesneGrup ws = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
+            // Inserting the Firin and then the Ocak group at Count - 1 leaves the order: ..., oven,
+            // hob, last group.
+            NesneGrup firinGrubu = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
+            NesneGrup ocakGrubu = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
 
-            if (gs != null)
+            if (firinGrubu != null)
             {
-                EklenecekNesneler[index].Remove(gs);
-                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, gs);
+                EklenecekNesneler[index].Remove(firinGrubu);
+                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, firinGrubu);
 
             }
-            if (ws != null)
+            if (ocakGrubu != null)
             {
-                EklenecekNesneler[index].Remove(ws);
-                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, ws);
+                EklenecekNesneler[index].Remove(ocakGrubu);
+                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, ocakGrubu);
 
             }
         }
