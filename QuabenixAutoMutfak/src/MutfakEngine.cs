@@ -720,9 +720,9 @@ namespace Quabenix.AutoMutfak
             // Leftover width on wall 0 after filling. A leftover of 20 or more gets the widest
             // bottom end panel that fits. Example: maxBoy1 3000 with groups summing to 2910 leaves
             // 90.
-            int evyeFark = EklenecekNesneler[0].Sum(r => r.Genislik);
+            int ilkToplamGenislik = EklenecekNesneler[0].Sum(r => r.Genislik);
 
-            int ilkFark = maxBoy1 - evyeFark;
+            int ilkFark = maxBoy1 - ilkToplamGenislik;
 
             if (!(ilkFark < 20))
             {
@@ -769,8 +769,8 @@ namespace Quabenix.AutoMutfak
                 }
             }
             // On L and U kitchens, wall 1's oven cabinet is kept out of the first two and last two
-            // slots, but only when GazList is not 0. Otherwise wall 0's oven cabinet is handled as
-            // in a straight kitchen.
+            // slots, but only when GazList is not 0. Otherwise wall 0's oven cabinet goes to index
+            // 4 from index 1, or from index 2 when a panel exists.
             if (MutfakType == MUTFAKTYPE.LMutfak || MutfakType == MUTFAKTYPE.UMutfak)
             {
                 NesneGrup firinFind1 = EklenecekNesneler[1].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
@@ -813,8 +813,8 @@ namespace Quabenix.AutoMutfak
                     }
                 }
                 // Alt kapama ekle
-                int firkanToplamGenislik2 = ((EklenecekNesneler[1].Sum(r => r.Genislik)) + (EklenecekNesneler[0].Last().Genislik));
-                int ikinciFark = maxBoy2 - firkanToplamGenislik2;
+                int ikinciToplamGenislik = ((EklenecekNesneler[1].Sum(r => r.Genislik)) + (EklenecekNesneler[0].Last().Genislik));
+                int ikinciFark = maxBoy2 - ikinciToplamGenislik;
                 if (!(ikinciFark < 20))
                 {
                     int yukseklik = 0;
@@ -888,9 +888,9 @@ namespace Quabenix.AutoMutfak
                 }
 
                 // Alt kapama ekle
-                int firkanToplamGenislik3 = ((EklenecekNesneler[2].Sum(r => r.Genislik)) + (EklenecekNesneler[1].Last().Genislik));
+                int ucuncuToplamGenislik = ((EklenecekNesneler[2].Sum(r => r.Genislik)) + (EklenecekNesneler[1].Last().Genislik));
 
-                int ucuncuFark = maxBoy3 - firkanToplamGenislik3;
+                int ucuncuFark = maxBoy3 - ucuncuToplamGenislik;
 
                 if (!(ucuncuFark < 20))
                 {
