@@ -1038,15 +1038,15 @@ namespace Quabenix.AutoMutfak
             {
                 if (suOlcu != 0)
                 {
-                    NesneGrup evye = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
-                    EklenecekNesneler[0].Remove(evye);
-                    EklenecekNesneler[0].Insert(0, evye);
+                    NesneGrup evyeDolap = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
+                    EklenecekNesneler[0].Remove(evyeDolap);
+                    EklenecekNesneler[0].Insert(0, evyeDolap);
                 }
                 if (gazOlcu != 0 && UseAnkastre)
                 {
-                    NesneGrup ocak = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
-                    EklenecekNesneler[0].Remove(ocak);
-                    EklenecekNesneler[0].Insert(0, ocak);
+                    NesneGrup firinDolap = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
+                    EklenecekNesneler[0].Remove(firinDolap);
+                    EklenecekNesneler[0].Insert(0, firinDolap);
                 }
 
                 NesneGrup boy1 = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BoyDolapGrup).FirstOrDefault();
@@ -1211,12 +1211,12 @@ namespace Quabenix.AutoMutfak
             {
                 if (suOlcu != 0 && suOlcu > 100)
                 {
-                    NesneGrup evye = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
-                    NesneGrup evym = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Evye).FirstOrDefault();
+                    NesneGrup evyeDolap = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
+                    NesneGrup evye = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Evye).FirstOrDefault();
                     NesneGrup bulasik = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BulasikGrup).FirstOrDefault();
 
+                    EklenecekNesneler[suListe].Remove(evyeDolap);
                     EklenecekNesneler[suListe].Remove(evye);
-                    EklenecekNesneler[suListe].Remove(evym);
                     EklenecekNesneler[suListe].Remove(bulasik);
                     int top = 0;
                     int ind = 0;
@@ -1232,7 +1232,7 @@ namespace Quabenix.AutoMutfak
                         {
                             // The break right after the inserts is required. A List<T> enumerator
                             // throws on its next MoveNext once the list has changed.
-                            EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                            EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                             break;
                         }
                         top = top + r.Genislik;
@@ -1247,16 +1247,16 @@ namespace Quabenix.AutoMutfak
             {
                 if (suOlcu != 0 && suOlcu > 100)
                 {
-                    NesneGrup evye = null, evym = null, bulasik = null;
+                    NesneGrup evyeDolap = null, evye = null, bulasik = null;
                     for (int i = 0; i <= 1; i++)
                     {
                         // FindRemoveGet searches walls 0 and 1, so the three groups are taken from
                         // whichever wall holds them.
-                        FindRemoveGet(NESNEGRUPTYPE.EvyeDolapGrup, out evye);
-                        FindRemoveGet(NESNEGRUPTYPE.Evye, out evym);
+                        FindRemoveGet(NESNEGRUPTYPE.EvyeDolapGrup, out evyeDolap);
+                        FindRemoveGet(NESNEGRUPTYPE.Evye, out evye);
                         FindRemoveGet(NESNEGRUPTYPE.BulasikGrup, out bulasik);
 
-                        if (evym != null && evye != null)
+                        if (evye != null && evyeDolap != null)
                         {
                             break;
                         }
@@ -1272,12 +1272,12 @@ namespace Quabenix.AutoMutfak
                             // wall's last group at the end.
                             if (suOlcu < top + 600)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             if (ind == EklenecekNesneler[suListe].Count - 1)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             top = top + r.Genislik;
@@ -1287,12 +1287,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (suOlcu < top + 1500)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             if (ind == EklenecekNesneler[suListe].Count - 1)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             top = top + r.Genislik;
