@@ -1077,14 +1077,12 @@ namespace Quabenix.AutoMutfak
                 else if (x == 1)
                 {
                     NesneGrup kosenesnesi = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.KoseGrup).FirstOrDefault();
-                    int width = kosenesnesi.Genislik;
-                    toplamUzunluk = maxBoy2 - width;
+                    toplamUzunluk = maxBoy2 - kosenesnesi.Genislik;
                 }
                 else if (x == 2)
                 {
                     NesneGrup kosenesn = EklenecekNesneler[1].Where(r => r.NesneGrupType == NESNEGRUPTYPE.KoseGrup).FirstOrDefault();
-                    int width = kosenesn.Genislik;
-                    toplamUzunluk = maxBoy3 - width;
+                    toplamUzunluk = maxBoy3 - kosenesn.Genislik;
                 }
 
                 // This is a plain reference assignment. The loop edits EklenecekNesneler[x] in
