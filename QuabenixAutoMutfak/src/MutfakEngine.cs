@@ -115,12 +115,12 @@ namespace Quabenix.AutoMutfak
             Uretici = ureticiName;
             // The file name is dbPfad + manufacturer + ".mdb" with no separator added, so dbPfad
             // must end in a backslash. For example, "D:\Db\" and "X" give "D:\Db\X.mdb".
-            OleDbConnection para1Conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPfad + ureticiName + ".mdb");
+            OleDbConnection katalogConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPfad + ureticiName + ".mdb");
 
             // Each query selects one catalogue category by its combination of EBENE, PosType,
             // PosPartner and Grundformnummer. The connection is never opened explicitly, because
             // DataAdapter.Fill opens a closed connection and closes it again.
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", para1Conn);
+            OleDbDataAdapter da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", katalogConn);
             DataSet ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -132,7 +132,7 @@ namespace Quabenix.AutoMutfak
                 AltKapamalar.Add(new Nesne() { NesneType = NESNETYPE.AltKapama, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -142,7 +142,7 @@ namespace Quabenix.AutoMutfak
                 UstKapamalar.Add(new Nesne() { NesneType = NESNETYPE.UstKapama, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 2 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 2 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -152,7 +152,7 @@ namespace Quabenix.AutoMutfak
                 Evyeler.Add(new Nesne() { NesneType = NESNETYPE.Evye, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 16 AND ArtikelGuids.PosPartner = 3084 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 16 AND ArtikelGuids.PosPartner = 3084 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -162,7 +162,7 @@ namespace Quabenix.AutoMutfak
                 Ocaklar.Add(new Nesne() { NesneType = NESNETYPE.Ocak, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 4 AND ArtikelGuids.PosPartner = 3088 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 595 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 4 AND ArtikelGuids.PosPartner = 3088 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 595 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -172,7 +172,7 @@ namespace Quabenix.AutoMutfak
                 Firinlar.Add(new Nesne() { NesneType = NESNETYPE.Firin, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 512 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 512 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -182,7 +182,7 @@ namespace Quabenix.AutoMutfak
                 Buzdolaplari.Add(new Nesne() { NesneType = NESNETYPE.Buzdolabi, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 2 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 2 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -192,7 +192,7 @@ namespace Quabenix.AutoMutfak
                 Musluklar.Add(new Nesne() { NesneType = NESNETYPE.Musluk, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -204,7 +204,7 @@ namespace Quabenix.AutoMutfak
 
             // Uses the same filter as Aspiratorler plus a Hoehe of at least 410, so every hood
             // here is also in Aspiratorler.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 410 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 410 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -214,7 +214,7 @@ namespace Quabenix.AutoMutfak
                 Davlumbazlar.Add(new Nesne() { NesneType = NESNETYPE.Davlumbaz, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 64 AND ArtikelGuids.PosPartner = 4096 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 64 AND ArtikelGuids.PosPartner = 4096 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -224,7 +224,7 @@ namespace Quabenix.AutoMutfak
                 BulasikMakinalari.Add(new Nesne() { NesneType = NESNETYPE.BulasikMakinesi, isAltDolap = true, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -234,7 +234,7 @@ namespace Quabenix.AutoMutfak
                 Mikrodalgalar.Add(new Nesne() { NesneType = NESNETYPE.MikroDalga, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -244,7 +244,7 @@ namespace Quabenix.AutoMutfak
                 AltDolaplar.Add(new Nesne() { NesneType = NESNETYPE.AltDolap, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -254,7 +254,7 @@ namespace Quabenix.AutoMutfak
                 KoseAltDolaplar.Add(new Nesne() { NesneType = NESNETYPE.KoseAltDolap, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 1 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 1 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -266,7 +266,7 @@ namespace Quabenix.AutoMutfak
 
             // Width is fixed at 600; PrepareScene derives the oven (595) and hob (580) widths from
             // it.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 3092 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 600 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 3092 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 600 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -276,7 +276,7 @@ namespace Quabenix.AutoMutfak
                 AnkastreFirinDolaplari.Add(new Nesne() { NesneType = NESNETYPE.AnkastreFirinDolabi, isAltDolap = true, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -289,7 +289,7 @@ namespace Quabenix.AutoMutfak
             // Only 720-high upper corners are loaded, and wall 0's corner must also equal
             // UstDolapYukseklik. An L or U kitchen with any other upper height therefore finds no
             // corner, and PrepareScene returns false.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9 And ArtikelHauptSatz.Hoehe = 720 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9 And ArtikelHauptSatz.Hoehe = 720 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -299,7 +299,7 @@ namespace Quabenix.AutoMutfak
                 KoseUstDolaplar.Add(new Nesne() { NesneType = NESNETYPE.KoseUstDolap, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -309,7 +309,7 @@ namespace Quabenix.AutoMutfak
                 BoyDolap189.Add(new Nesne() { NesneType = NESNETYPE.BoyDolap189, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 384 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 384 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -319,7 +319,7 @@ namespace Quabenix.AutoMutfak
                 BoyDolap207.Add(new Nesne() { NesneType = NESNETYPE.BoyDolap207, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 8 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 8 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -329,7 +329,7 @@ namespace Quabenix.AutoMutfak
                 BoyFirinDolaplari.Add(new Nesne() { NesneType = NESNETYPE.BoyFirinDolabi, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 24 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 24 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -340,7 +340,7 @@ namespace Quabenix.AutoMutfak
 
             // Loads only tall cabinets at least 2210 high; PrepareScene stops when this list is
             // empty.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 2210", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 2210", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -352,7 +352,7 @@ namespace Quabenix.AutoMutfak
 
             // Every type whose name begins with "AK" and has Grundformnummer 1 counts as an
             // accessory. Its dimensions are 0, and InsertScene places up to four of them.
-            da = new OleDbDataAdapter("SELECT * from ArtikelHauptSatz where TYPE LIKE 'AK%' and Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT * from ArtikelHauptSatz where TYPE LIKE 'AK%' and Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -362,8 +362,8 @@ namespace Quabenix.AutoMutfak
                 Aksesuarlar.Add(new Nesne() { NesneType = NESNETYPE.Aksesuar, AcoName = row["Type"].ToString(), Yukseklik = 0, Derinlik = 0, Genislik = 0 });
             }
 
-            para1Conn.Close();
-            para1Conn.Dispose();
+            katalogConn.Close();
+            katalogConn.Dispose();
         }
         #endregion
 
