@@ -115,12 +115,12 @@ namespace Quabenix.AutoMutfak
             Uretici = ureticiName;
             // The file name is dbPfad + manufacturer + ".mdb" with no separator added, so dbPfad
             // must end in a backslash. For example, "D:\Db\" and "X" give "D:\Db\X.mdb".
-            OleDbConnection para1Conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPfad + ureticiName + ".mdb");
+            OleDbConnection katalogConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPfad + ureticiName + ".mdb");
 
             // Each query selects one catalogue category by its combination of EBENE, PosType,
             // PosPartner and Grundformnummer. The connection is never opened explicitly, because
             // DataAdapter.Fill opens a closed connection and closes it again.
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", para1Conn);
+            OleDbDataAdapter da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", katalogConn);
             DataSet ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -132,7 +132,7 @@ namespace Quabenix.AutoMutfak
                 AltKapamalar.Add(new Nesne() { NesneType = NESNETYPE.AltKapama, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 37", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -142,7 +142,7 @@ namespace Quabenix.AutoMutfak
                 UstKapamalar.Add(new Nesne() { NesneType = NESNETYPE.UstKapama, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 2 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 2 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -152,7 +152,7 @@ namespace Quabenix.AutoMutfak
                 Evyeler.Add(new Nesne() { NesneType = NESNETYPE.Evye, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 16 AND ArtikelGuids.PosPartner = 3084 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 16 AND ArtikelGuids.PosPartner = 3084 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -162,7 +162,7 @@ namespace Quabenix.AutoMutfak
                 Ocaklar.Add(new Nesne() { NesneType = NESNETYPE.Ocak, isAltDolap = false, isUstDolap = false, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 4 AND ArtikelGuids.PosPartner = 3088 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 595 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 4 AND ArtikelGuids.PosPartner = 3088 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 595 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -172,7 +172,7 @@ namespace Quabenix.AutoMutfak
                 Firinlar.Add(new Nesne() { NesneType = NESNETYPE.Firin, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 512 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 512 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -182,7 +182,7 @@ namespace Quabenix.AutoMutfak
                 Buzdolaplari.Add(new Nesne() { NesneType = NESNETYPE.Buzdolabi, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 2 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 2048 AND ArtikelGuids.PosType = 2 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -192,7 +192,7 @@ namespace Quabenix.AutoMutfak
                 Musluklar.Add(new Nesne() { NesneType = NESNETYPE.Musluk, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -204,7 +204,7 @@ namespace Quabenix.AutoMutfak
 
             // Uses the same filter as Aspiratorler plus a Hoehe of at least 410, so every hood
             // here is also in Aspiratorler.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 410 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 2048 AND ArtikelGuids.PosPartner = 28 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 410 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -214,7 +214,7 @@ namespace Quabenix.AutoMutfak
                 Davlumbazlar.Add(new Nesne() { NesneType = NESNETYPE.Davlumbaz, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 64 AND ArtikelGuids.PosPartner = 4096 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 64 AND ArtikelGuids.PosPartner = 4096 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -224,7 +224,7 @@ namespace Quabenix.AutoMutfak
                 BulasikMakinalari.Add(new Nesne() { NesneType = NESNETYPE.BulasikMakinesi, isAltDolap = true, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 1073741824 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -234,7 +234,7 @@ namespace Quabenix.AutoMutfak
                 Mikrodalgalar.Add(new Nesne() { NesneType = NESNETYPE.MikroDalga, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -244,7 +244,7 @@ namespace Quabenix.AutoMutfak
                 AltDolaplar.Add(new Nesne() { NesneType = NESNETYPE.AltDolap, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -254,7 +254,7 @@ namespace Quabenix.AutoMutfak
                 KoseAltDolaplar.Add(new Nesne() { NesneType = NESNETYPE.KoseAltDolap, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 1 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 1 AND ArtikelGuids.PosPartner = 1 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -266,7 +266,7 @@ namespace Quabenix.AutoMutfak
 
             // Width is fixed at 600; PrepareScene derives the oven (595) and hob (580) widths from
             // it.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 3092 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 600 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 4 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 3092 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Breite = 600 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -276,7 +276,7 @@ namespace Quabenix.AutoMutfak
                 AnkastreFirinDolaplari.Add(new Nesne() { NesneType = NESNETYPE.AnkastreFirinDolabi, isAltDolap = true, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -289,7 +289,7 @@ namespace Quabenix.AutoMutfak
             // Only 720-high upper corners are loaded, and wall 0's corner must also equal
             // UstDolapYukseklik. An L or U kitchen with any other upper height therefore finds no
             // corner, and PrepareScene returns false.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9 And ArtikelHauptSatz.Hoehe = 720 ", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 524288 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 9 And ArtikelHauptSatz.Hoehe = 720 ", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -299,7 +299,7 @@ namespace Quabenix.AutoMutfak
                 KoseUstDolaplar.Add(new Nesne() { NesneType = NESNETYPE.KoseUstDolap, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -309,7 +309,7 @@ namespace Quabenix.AutoMutfak
                 BoyDolap189.Add(new Nesne() { NesneType = NESNETYPE.BoyDolap189, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 384 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 64 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 384 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -319,7 +319,7 @@ namespace Quabenix.AutoMutfak
                 BoyDolap207.Add(new Nesne() { NesneType = NESNETYPE.BoyDolap207, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 8 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 8 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -329,7 +329,7 @@ namespace Quabenix.AutoMutfak
                 BoyFirinDolaplari.Add(new Nesne() { NesneType = NESNETYPE.BoyFirinDolabi, AcoName = row["Type"].ToString(), Yukseklik = Convert.ToInt32(row["Hoehe"]), Derinlik = Convert.ToInt32(row["Tiefe"]), Genislik = Convert.ToInt32(row["Breite"]) });
             }
 
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 24 AND ArtikelHauptSatz.Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 8 AND ArtikelGuids.PosPartner = 24 AND ArtikelHauptSatz.Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -340,7 +340,7 @@ namespace Quabenix.AutoMutfak
 
             // Loads only tall cabinets at least 2210 high; PrepareScene stops when this list is
             // empty.
-            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 2210", para1Conn);
+            da = new OleDbDataAdapter("SELECT ArtikelGuids.*, ArtikelHauptSatz.Hoehe, ArtikelHauptSatz.Breite, ArtikelHauptSatz.Anschlag, ArtikelHauptSatz.Tiefe FROM ArtikelGuids inner join ArtikelHauptSatz on  ArtikelGuids.Type = ArtikelHauptSatz.Type where ArtikelGuids.EBENE = 16 AND ArtikelGuids.PosType = 0 AND ArtikelGuids.PosPartner = 0 AND ArtikelHauptSatz.Grundformnummer = 1 AND ArtikelHauptSatz.Hoehe >= 2210", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -352,7 +352,7 @@ namespace Quabenix.AutoMutfak
 
             // Every type whose name begins with "AK" and has Grundformnummer 1 counts as an
             // accessory. Its dimensions are 0, and InsertScene places up to four of them.
-            da = new OleDbDataAdapter("SELECT * from ArtikelHauptSatz where TYPE LIKE 'AK%' and Grundformnummer = 1", para1Conn);
+            da = new OleDbDataAdapter("SELECT * from ArtikelHauptSatz where TYPE LIKE 'AK%' and Grundformnummer = 1", katalogConn);
             ds = new DataSet();
             da.Fill(ds);
             da.Dispose();
@@ -362,8 +362,8 @@ namespace Quabenix.AutoMutfak
                 Aksesuarlar.Add(new Nesne() { NesneType = NESNETYPE.Aksesuar, AcoName = row["Type"].ToString(), Yukseklik = 0, Derinlik = 0, Genislik = 0 });
             }
 
-            para1Conn.Close();
-            para1Conn.Dispose();
+            katalogConn.Close();
+            katalogConn.Dispose();
         }
         #endregion
 
@@ -720,9 +720,9 @@ namespace Quabenix.AutoMutfak
             // Leftover width on wall 0 after filling. A leftover of 20 or more gets the widest
             // bottom end panel that fits. Example: maxBoy1 3000 with groups summing to 2910 leaves
             // 90.
-            int evyeFark = EklenecekNesneler[0].Sum(r => r.Genislik);
+            int ilkToplamGenislik = EklenecekNesneler[0].Sum(r => r.Genislik);
 
-            int ilkFark = maxBoy1 - evyeFark;
+            int ilkFark = maxBoy1 - ilkToplamGenislik;
 
             if (!(ilkFark < 20))
             {
@@ -769,8 +769,8 @@ namespace Quabenix.AutoMutfak
                 }
             }
             // On L and U kitchens, wall 1's oven cabinet is kept out of the first two and last two
-            // slots, but only when GazList is not 0. Otherwise wall 0's oven cabinet is handled as
-            // in a straight kitchen.
+            // slots, but only when GazList is not 0. Otherwise wall 0's oven cabinet goes to index
+            // 4 from index 1, or from index 2 when a panel exists.
             if (MutfakType == MUTFAKTYPE.LMutfak || MutfakType == MUTFAKTYPE.UMutfak)
             {
                 NesneGrup firinFind1 = EklenecekNesneler[1].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
@@ -813,8 +813,8 @@ namespace Quabenix.AutoMutfak
                     }
                 }
                 // Alt kapama ekle
-                int firkanToplamGenislik2 = ((EklenecekNesneler[1].Sum(r => r.Genislik)) + (EklenecekNesneler[0].Last().Genislik));
-                int ikinciFark = maxBoy2 - firkanToplamGenislik2;
+                int ikinciToplamGenislik = ((EklenecekNesneler[1].Sum(r => r.Genislik)) + (EklenecekNesneler[0].Last().Genislik));
+                int ikinciFark = maxBoy2 - ikinciToplamGenislik;
                 if (!(ikinciFark < 20))
                 {
                     int yukseklik = 0;
@@ -888,9 +888,9 @@ namespace Quabenix.AutoMutfak
                 }
 
                 // Alt kapama ekle
-                int firkanToplamGenislik3 = ((EklenecekNesneler[2].Sum(r => r.Genislik)) + (EklenecekNesneler[1].Last().Genislik));
+                int ucuncuToplamGenislik = ((EklenecekNesneler[2].Sum(r => r.Genislik)) + (EklenecekNesneler[1].Last().Genislik));
 
-                int ucuncuFark = maxBoy3 - firkanToplamGenislik3;
+                int ucuncuFark = maxBoy3 - ucuncuToplamGenislik;
 
                 if (!(ucuncuFark < 20))
                 {
@@ -1038,15 +1038,15 @@ namespace Quabenix.AutoMutfak
             {
                 if (suOlcu != 0)
                 {
-                    NesneGrup evye = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
-                    EklenecekNesneler[0].Remove(evye);
-                    EklenecekNesneler[0].Insert(0, evye);
+                    NesneGrup evyeDolap = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
+                    EklenecekNesneler[0].Remove(evyeDolap);
+                    EklenecekNesneler[0].Insert(0, evyeDolap);
                 }
                 if (gazOlcu != 0 && UseAnkastre)
                 {
-                    NesneGrup ocak = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
-                    EklenecekNesneler[0].Remove(ocak);
-                    EklenecekNesneler[0].Insert(0, ocak);
+                    NesneGrup firinDolap = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
+                    EklenecekNesneler[0].Remove(firinDolap);
+                    EklenecekNesneler[0].Insert(0, firinDolap);
                 }
 
                 NesneGrup boy1 = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BoyDolapGrup).FirstOrDefault();
@@ -1077,14 +1077,12 @@ namespace Quabenix.AutoMutfak
                 else if (x == 1)
                 {
                     NesneGrup kosenesnesi = EklenecekNesneler[0].Where(r => r.NesneGrupType == NESNEGRUPTYPE.KoseGrup).FirstOrDefault();
-                    int width = kosenesnesi.Genislik;
-                    toplamUzunluk = maxBoy2 - width;
+                    toplamUzunluk = maxBoy2 - kosenesnesi.Genislik;
                 }
                 else if (x == 2)
                 {
                     NesneGrup kosenesn = EklenecekNesneler[1].Where(r => r.NesneGrupType == NESNEGRUPTYPE.KoseGrup).FirstOrDefault();
-                    int width = kosenesn.Genislik;
-                    toplamUzunluk = maxBoy3 - width;
+                    toplamUzunluk = maxBoy3 - kosenesn.Genislik;
                 }
 
                 // This is a plain reference assignment. The loop edits EklenecekNesneler[x] in
@@ -1211,12 +1209,12 @@ namespace Quabenix.AutoMutfak
             {
                 if (suOlcu != 0 && suOlcu > 100)
                 {
-                    NesneGrup evye = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
-                    NesneGrup evym = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Evye).FirstOrDefault();
+                    NesneGrup evyeDolap = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.EvyeDolapGrup).FirstOrDefault();
+                    NesneGrup evye = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Evye).FirstOrDefault();
                     NesneGrup bulasik = EklenecekNesneler[suListe].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BulasikGrup).FirstOrDefault();
 
+                    EklenecekNesneler[suListe].Remove(evyeDolap);
                     EklenecekNesneler[suListe].Remove(evye);
-                    EklenecekNesneler[suListe].Remove(evym);
                     EklenecekNesneler[suListe].Remove(bulasik);
                     int top = 0;
                     int ind = 0;
@@ -1232,7 +1230,7 @@ namespace Quabenix.AutoMutfak
                         {
                             // The break right after the inserts is required. A List<T> enumerator
                             // throws on its next MoveNext once the list has changed.
-                            EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                            EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                             break;
                         }
                         top = top + r.Genislik;
@@ -1247,16 +1245,16 @@ namespace Quabenix.AutoMutfak
             {
                 if (suOlcu != 0 && suOlcu > 100)
                 {
-                    NesneGrup evye = null, evym = null, bulasik = null;
+                    NesneGrup evyeDolap = null, evye = null, bulasik = null;
                     for (int i = 0; i <= 1; i++)
                     {
                         // FindRemoveGet searches walls 0 and 1, so the three groups are taken from
                         // whichever wall holds them.
-                        FindRemoveGet(NESNEGRUPTYPE.EvyeDolapGrup, out evye);
-                        FindRemoveGet(NESNEGRUPTYPE.Evye, out evym);
+                        FindRemoveGet(NESNEGRUPTYPE.EvyeDolapGrup, out evyeDolap);
+                        FindRemoveGet(NESNEGRUPTYPE.Evye, out evye);
                         FindRemoveGet(NESNEGRUPTYPE.BulasikGrup, out bulasik);
 
-                        if (evym != null && evye != null)
+                        if (evye != null && evyeDolap != null)
                         {
                             break;
                         }
@@ -1272,12 +1270,12 @@ namespace Quabenix.AutoMutfak
                             // wall's last group at the end.
                             if (suOlcu < top + 600)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             if (ind == EklenecekNesneler[suListe].Count - 1)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             top = top + r.Genislik;
@@ -1287,12 +1285,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (suOlcu < top + 1500)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             if (ind == EklenecekNesneler[suListe].Count - 1)
                             {
-                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evye, evym, bulasik }.Where(g => g != null));
+                                EklenecekNesneler[suListe].InsertRange(ind, new[] { evyeDolap, evye, bulasik }.Where(g => g != null));
                                 break;
                             }
                             top = top + r.Genislik;
@@ -1315,21 +1313,20 @@ namespace Quabenix.AutoMutfak
             {
                 if (gazOlcu != 0 && gazOlcu > 100)
                 {
-                    NesneGrup gazSinki = null, ocak = null, firn = null;
+                    NesneGrup ocak = null, firn = null, firinDolap = null;
                     for (int i = 0; i <= 1; i++)
                     {
-                        // Here gazSinki holds the Ocak group and ocak holds the Firin group. The
-                        // reinsert order is oven cabinet, hob, oven. The loop repeats only while
-                        // no Ocak group has been found.
-                        firn = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
-                        gazSinki = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
-                        ocak = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
+                        // The reinsert order is oven cabinet, hob, oven. The loop repeats only
+                        // while no Ocak group has been found.
+                        firinDolap = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
+                        ocak = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
+                        firn = EklenecekNesneler[gazList].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
 
-                        EklenecekNesneler[gazList].Remove(gazSinki);
-                        EklenecekNesneler[gazList].Remove(firn);
                         EklenecekNesneler[gazList].Remove(ocak);
+                        EklenecekNesneler[gazList].Remove(firinDolap);
+                        EklenecekNesneler[gazList].Remove(firn);
 
-                        if (gazSinki != null) break;
+                        if (ocak != null) break;
 
                     }
                     int top2 = 0;
@@ -1340,7 +1337,7 @@ namespace Quabenix.AutoMutfak
                         // most 600 before gazOlcu, else before the wall's last group.
                         if (gazOlcu < top2 + 600 || ind2 == EklenecekNesneler[gazList].Count - 1)
                         {
-                            EklenecekNesneler[gazList].InsertRange(ind2, new[] { firn, gazSinki, ocak }.Where(g => g != null));
+                            EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                             break;
                         }
                         top2 = top2 + r.Genislik;
@@ -1355,21 +1352,21 @@ namespace Quabenix.AutoMutfak
             {
                 if (gazOlcu != 0 && gazOlcu > 100)
                 {
-                    NesneGrup ocak = null, firn = null, final2 = null;
+                    NesneGrup ocak = null, firn = null, firinDolap = null;
 
                     for (int i = 0; i <= 1; i++)
                     {
                         // Takes the oven cabinet, hob and oven from wall 0 or 1. They are
                         // reinserted on wall gazList in that order.
-                        FindRemoveGet(NESNEGRUPTYPE.FirinDolapGrup, out final2);
+                        FindRemoveGet(NESNEGRUPTYPE.FirinDolapGrup, out firinDolap);
                         FindRemoveGet(NESNEGRUPTYPE.Ocak, out ocak);
                         FindRemoveGet(NESNEGRUPTYPE.Firin, out firn);
 
-                        if (ocak != null && ocak != null && final2 != null)
+                        if (ocak != null && ocak != null && firinDolap != null)
                         {
                             if (!(i == 1))
                             {
-                                EklenecekNesneler[gazList].Remove(final2);
+                                EklenecekNesneler[gazList].Remove(firinDolap);
                                 EklenecekNesneler[gazList].Remove(ocak);
                                 EklenecekNesneler[gazList].Remove(firn);
                             }
@@ -1384,12 +1381,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (gazOlcu < top2 + 600)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 break;
                             }
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 // On the sink's own wall the group found is the sink or the hob just placed; both stay.
                                 if (suListe != gazList)
                                     EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
@@ -1402,12 +1399,12 @@ namespace Quabenix.AutoMutfak
                         {
                             if (gazOlcu < top2 + 1500)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 break;
                             }
                             if (ind2 == EklenecekNesneler[gazList].Count - 1)
                             {
-                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { final2, ocak, firn }.Where(g => g != null));
+                                EklenecekNesneler[gazList].InsertRange(ind2, new[] { firinDolap, ocak, firn }.Where(g => g != null));
                                 // On the sink's own wall the group found is the sink or the hob just placed; both stay.
                                 if (suListe != gazList)
                                     EklenecekNesneler[suListe].Remove(EklenecekNesneler[gazList].Where(k => k.Genislik == ocak?.Genislik).FirstOrDefault());
@@ -1477,8 +1474,8 @@ namespace Quabenix.AutoMutfak
         /// </summary>
         private void SetRulesLine(int index)
         {
-            NesneGrup find = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BoyDolapGrup).FirstOrDefault();
-            if (find != null)
+            NesneGrup boyDolap = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.BoyDolapGrup).FirstOrDefault();
+            if (boyDolap != null)
             {
                 NesneGrup firin = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.FirinDolapGrup).FirstOrDefault();
                 if (firin != null)
@@ -1503,21 +1500,21 @@ namespace Quabenix.AutoMutfak
                     }
                 }
             }
-            // gs holds the Firin group and ws the Ocak group. Inserting both at Count - 1 leaves
-            // the order: ..., oven, hob, last group.
-            NesneGrup gs = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
-            NesneGrup ws = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
+            // Inserting the Firin and then the Ocak group at Count - 1 leaves the order: ..., oven,
+            // hob, last group.
+            NesneGrup firinGrubu = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Firin).FirstOrDefault();
+            NesneGrup ocakGrubu = EklenecekNesneler[index].Where(r => r.NesneGrupType == NESNEGRUPTYPE.Ocak).FirstOrDefault();
 
-            if (gs != null)
+            if (firinGrubu != null)
             {
-                EklenecekNesneler[index].Remove(gs);
-                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, gs);
+                EklenecekNesneler[index].Remove(firinGrubu);
+                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, firinGrubu);
 
             }
-            if (ws != null)
+            if (ocakGrubu != null)
             {
-                EklenecekNesneler[index].Remove(ws);
-                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, ws);
+                EklenecekNesneler[index].Remove(ocakGrubu);
+                EklenecekNesneler[index].Insert(EklenecekNesneler[index].Count - 1, ocakGrubu);
 
             }
         }
@@ -1542,7 +1539,6 @@ namespace Quabenix.AutoMutfak
             bool firstClick = false;
             for (int i = 0; i <= (int)MutfakType; i++)
             {
-                int fark = EklenecekNesneler[i].Sum(r => r.Genislik);
                 foreach (NesneGrup r in EklenecekNesneler[i])
                 {
                     // Zero-width groups such as the sink, oven and hob also get their object
@@ -1606,25 +1602,25 @@ namespace Quabenix.AutoMutfak
                 return;
 
             #region Ilave Mutfak ekle
-            List<Nesne> nnn = new List<Nesne>();
+            List<Nesne> secilenAksesuarlar = new List<Nesne>();
             // Take(4) also works when the catalogue has fewer than four accessories.
-            nnn = Aksesuarlar.Select(a => new { a, GD = Guid.NewGuid() }).OrderBy(a => a.GD).Select(a => a.a).Take(4).ToList();
+            secilenAksesuarlar = Aksesuarlar.Select(a => new { a, GD = Guid.NewGuid() }).OrderBy(a => a.GD).Select(a => a.a).Take(4).ToList();
 
-            foreach (Nesne Gs in nnn)
+            foreach (Nesne aksesuar in secilenAksesuarlar)
             {
                 System.Threading.Thread.Sleep(1000);
-                string acofile99 = Gs.AcoName;
-                string acoyolu99 = FindAco(nesneyolu + Uretici, acofile99 + ".aco");
+                string acofile = aksesuar.AcoName;
+                string acoyolu = FindAco(nesneyolu + Uretici, acofile + ".aco");
 
-                if (acoyolu99 != "")
+                if (acoyolu != "")
                 {
-                    ObjectConstructor Konstruk = (ObjectConstructor)Program.arcon.LoadObjectConstructor(acoyolu99, 0);
+                    ObjectConstructor Konstruk = (ObjectConstructor)Program.arcon.LoadObjectConstructor(acoyolu, 0);
                     Object3D Obj3D = (Object3D)Konstruk.Create(Konstruk.GetTextureCollection(), true);
                     Obj3D.InsertIntoWorld(true);
                 }
                 else
                 {
-                    MessageBox.Show(acoyolu99 + " Aco dosyası bulunamadı! AcoName: " + Gs.AcoName + " Tipi: " + Gs.NesneType.ToString() + "... Lütfen kataloğunuzu kontrol edin!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(acoyolu + " Aco dosyası bulunamadı! AcoName: " + aksesuar.AcoName + " Tipi: " + aksesuar.NesneType.ToString() + "... Lütfen kataloğunuzu kontrol edin!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
