@@ -733,8 +733,9 @@ namespace Quabenix.AutoMutfak
 
                     int yukseklik = 0;
                     // The upper panel must match the upper height of the first base/upper pair on
-                    // wall 0, so both panel halves line up with that wall's upper row.
-                    yukseklik = EklenecekNesneler[0].Where(k => k.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup).FirstOrDefault().UstNesne.Yukseklik;
+                    // wall 0, so both panel halves line up with that wall's upper row. A wall 0
+                    // without a pair takes UstDolapYukseklik, the height every upper is chosen with.
+                    yukseklik = EklenecekNesneler[0].Where(k => k.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup).FirstOrDefault()?.UstNesne.Yukseklik ?? UstDolapYukseklik;
                     var ustKapama = UstKapamalar.Where(r => r.Genislik == altKapama1.Genislik && r.Yukseklik == yukseklik).FirstOrDefault();
                     NesneGrup ekleme = new NesneGrup() { AltNesne = altKapama1, UstNesne = ustKapama, GUID = Guid.NewGuid().ToString(), NesneGrupType = NESNEGRUPTYPE.Kapama, Genislik = altKapama1.Genislik, Yukseklik = ustKapama.Yukseklik, Derinlik = altKapama1.Derinlik };
                     // Index 1 puts the panel right after the wall's first group, which
@@ -818,7 +819,7 @@ namespace Quabenix.AutoMutfak
                 if (!(ikinciFark < 20))
                 {
                     int yukseklik = 0;
-                    yukseklik = EklenecekNesneler[0].Where(k => k.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup).FirstOrDefault().UstNesne.Yukseklik;
+                    yukseklik = EklenecekNesneler[0].Where(k => k.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup).FirstOrDefault()?.UstNesne.Yukseklik ?? UstDolapYukseklik;
                     Nesne altKapama = AltKapamalar.Where(r => r.Genislik <= ikinciFark).OrderByDescending(k => k.Genislik).FirstOrDefault();
                     if (altKapama != null)
                     {
@@ -895,7 +896,7 @@ namespace Quabenix.AutoMutfak
                 if (!(ucuncuFark < 20))
                 {
                     int yukseklik = 0;
-                    yukseklik = EklenecekNesneler[0].Where(k => k.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup).FirstOrDefault().UstNesne.Yukseklik;
+                    yukseklik = EklenecekNesneler[0].Where(k => k.NesneGrupType == NESNEGRUPTYPE.AltUstDolapGrup).FirstOrDefault()?.UstNesne.Yukseklik ?? UstDolapYukseklik;
                     Nesne altKapama3 = AltKapamalar.Where(r => r.Genislik <= ucuncuFark).OrderByDescending(k => k.Genislik).FirstOrDefault();
                     if (altKapama3 != null)
                     {

@@ -112,6 +112,7 @@ namespace Tests.QuabenixAutoMutfak
         [Theory]
         [InlineData(3400, 2400, 0)]
         [InlineData(2400, 3400, 1)]
+        [InlineData(2750, 2500, 0)]
         public void SinkGoesOnTheLongerWallAndOvenOnTheOther(int boy1, int boy2, int sinkWall)
         {
             List<List<NesneGrup>> walls = Laid(MUTFAKTYPE.LMutfak, boy1, boy2, 0, buzdolap: false).EklenecekNesneler;
